@@ -7,3 +7,208 @@ INSERT INTO CompanyMast (CompanyId, Name, ActivePHID, AisCustomerID, NumericForm
   VALUES ('C01', 'Co-operative Bank', 'L01', '1', '#,##0.00', '#,##0.00;#,##0.00 Cr', 0);
 INSERT INTO MenuMast (MenuId, ParentMenuId, MenuName, SortNo) VALUES ('#BLOAN', NULL, 'Loans', 1);
 INSERT INTO UserRights (UserId, MenuId) VALUES ('ADMIN', '#BLOAN');
+
+-- Business: config values, lookup lists, locations and sections, accounts, numbering, parties
+UPDATE LocMast SET NameK = 'Head Office', Add1 = 'Main Road', Add2 = 'Market Area', Add3 = 'Riverton', Post = 'Riverton', PinCode = '560001', PhoneNo = '0800-123456' WHERE LocId = 'L01';
+INSERT INTO LocMast (LocId, Name, SecId, YearStartDt, BookBeginDt, IsOnline, NameK, Add1, Add2, Add3, Post, PinCode, PhoneNo)
+  VALUES ('L02', 'Hillside Branch', 'S01', '2026-04-01', '2020-04-01', 1, 'Hillside Branch', 'Station Road', NULL, 'Hillside', 'Hillside', '560002', '0800-654321');
+INSERT INTO SecMast (SecId, Name) VALUES ('S01', 'General'), ('S02', 'Loans');
+INSERT INTO UserViewLoc (UserId, ViewLocId) VALUES ('ADMIN', 'L01'), ('ADMIN', 'L02');
+INSERT INTO UserViewSec (UserId, ViewSecId) VALUES ('ADMIN', 'S01'), ('ADMIN', 'S02');
+-- Ids generated from here on start above the seeded ones.
+INSERT INTO IdSeq (SeqName, LastNo) VALUES ('ID', 100);
+
+-- Config values read by the code, set so that the plain path runs.
+INSERT INTO ConfigMast (ConfigMastId, Name, NValue, SValue) VALUES
+  ('#CM190', 'Deposit head is collected daily through collectors (per head)', 0, NULL),
+  ('#CM227', 'Present interest rate of a loan head, checked on re-schedule (per head; 0 = no check)', 0, NULL),
+  ('#CM336', 'Open detail forms on the last entry', 0, NULL),
+  ('#CM345', 'Lists start from the year start date', 0, NULL),
+  ('#CM375', 'Add the next entry after a save', 0, NULL),
+  ('#CM485', 'Show the regional gold description in stock verification', 0, NULL),
+  ('#CM497', 'Most loans a member may stand surety for (0 = no limit)', 3, NULL),
+  ('#CM507', 'Show the rebate interest rate (per head)', 0, NULL),
+  ('#CM530', 'NPA calculation method (1 = by slabs)', 0, NULL),
+  ('#CM545', 'Most members a guarantor may stand surety for (0 = no limit)', 5, NULL),
+  ('#CM554', 'Product loans pledge bills', 0, NULL),
+  ('#CM555', 'Offer to spread an excess last EMI over the schedule', 0, NULL),
+  ('#CM590', 'Account types of the surety balance report', 0, ''),
+  ('#CM681', 'Default EMI holiday in months', 0, NULL),
+  ('#CM696', 'Repayment date for each issue of a cash credit', 0, NULL),
+  ('#CM715', 'Offer renewal on re-schedule (per head)', 0, NULL),
+  ('#CM740', 'Type the flat slab interest instead of computing it', 0, NULL),
+  ('#CM752', 'Most months after sanction for a re-schedule end date (0 = no limit)', 0, NULL),
+  ('#CM800', 'Keep documents of accounts', 0, NULL),
+  ('#CMADDAFTERSAVE', 'Add the next opening balance after a save', 0, NULL),
+  ('#CMCENTRALISEDDB', 'All locations share one central database', 0, NULL);
+
+-- Coded lists
+INSERT INTO PLCodeMast (PLCodeMastId, PlEntityId, PLCodeName, IntCode, StrCode, SortNo) VALUES
+  ('#INTCALCTYPE0', '#INTCALCTYPE', 'REDUCING BALANCE', 0, NULL, 1),
+  ('#INTCALCTYPE1', '#INTCALCTYPE', 'SIMPLE', 1, NULL, 2),
+  ('#INTCALCTYPE2', '#INTCALCTYPE', 'FLAT (REPAY ALL MONTHS)', 2, NULL, 3),
+  ('#LNTERMTYPE0', '#LNTERMTYPE', 'SHORT TERM', 0, NULL, 1),
+  ('#LNTERMTYPE1', '#LNTERMTYPE', 'MEDIUM TERM', 1, NULL, 2),
+  ('#LNTERMTYPE2', '#LNTERMTYPE', 'LONG TERM', 2, NULL, 3),
+  ('#LNPRIORITY0', '#LNPRIORITY', 'PRIORITY SECTOR', 0, NULL, 1),
+  ('#LNPRIORITY1', '#LNPRIORITY', 'NON PRIORITY SECTOR', 1, NULL, 2),
+  ('#PARTYSTATUS0', '#PARTYSTATUS', 'ACTIVE', 0, NULL, 1),
+  ('#PARTYSTATUS1', '#PARTYSTATUS', 'DISABLED', 1, NULL, 2),
+  ('#ACOPERATEMODE1', '#ACOPERATEMODE', 'SINGLE', 1, NULL, 1),
+  ('#ACOPERATEMODE2', '#ACOPERATEMODE', 'EITHER OR SURVIVOR', 2, NULL, 2),
+  ('#ACOPERATEMODE3', '#ACOPERATEMODE', 'FORMER OR SURVIVOR', 3, NULL, 3),
+  ('#ACOPERATEMODE4', '#ACOPERATEMODE', 'JOINTLY', 4, NULL, 4),
+  ('#OWNACOPERATEMODE1', '#OWNACOPERATEMODE', 'PRESIDENT', 1, NULL, 1),
+  ('#OWNACOPERATEMODE3', '#OWNACOPERATEMODE', 'SECRETARY', 3, NULL, 2),
+  ('#OWNACOPERATEMODE4', '#OWNACOPERATEMODE', 'JOINTLY', 4, NULL, 3),
+  ('#GOLD', '#LNSECURITYTYPE', 'GOLD', 1, NULL, 1),
+  ('#DEPOSIT', '#LNSECURITYTYPE', 'DEPOSIT', 2, NULL, 2),
+  ('#NSC', '#LNSECURITYTYPE', 'NSC / KVP', 3, NULL, 3),
+  ('#VEHICLE', '#LNSECURITYTYPE', 'VEHICLE', 4, NULL, 4),
+  ('#PRODUCT', '#LNSECURITYTYPE', 'PRODUCT', 5, NULL, 5),
+  ('#LAND', '#LNSECURITYTYPE', 'LAND', 6, NULL, 6),
+  ('#SALARY', '#LNSECURITYTYPE', 'SALARY', 7, NULL, 7),
+  ('#OTHERS', '#LNSECURITYTYPE', 'OTHERS', 0, NULL, 8),
+  ('#CCLLOANSUBTYPE0', '#CCLLOANSUBTYPE', 'TERM LOAN', 0, NULL, 1),
+  ('#CCLLOANSUBTYPE1', '#CCLLOANSUBTYPE', 'CASH CREDIT', 1, NULL, 2),
+  ('#CCLLOANSUBTYPE2', '#CCLLOANSUBTYPE', 'OVERDRAFT', 2, NULL, 3),
+  ('#PERIOD1', '#PERIOD', 'MONTHS', 1, NULL, 1),
+  ('#PERIOD2', '#PERIOD', 'DAYS', 2, NULL, 2),
+  ('#PERIOD0', '#PERIOD', 'YEARS', 0, NULL, 3),
+  ('#DRCRTYPE1', '#DRCRTYPE', 'DEBIT', 1, NULL, 1),
+  ('#DRCRTYPE2', '#DRCRTYPE', 'CREDIT', 2, NULL, 2),
+  ('#NPALNCODESTD', '#NPALNCODE', 'STANDARD', 0, 'STD', 1),
+  ('#NPALNCODESUB', '#NPALNCODE', 'SUB STANDARD', 0, 'SUB', 2),
+  ('#NPALNCODEDBT', '#NPALNCODE', 'DOUBTFUL', 0, 'DBT', 3),
+  ('#NPALNCODELOSS', '#NPALNCODE', 'LOSS', 0, 'LOSS', 4),
+  ('#LNACTIONNOTICE', '#LNACTION', 'NOTICE ISSUED', 0, 'NOTICE', 1),
+  ('#LNACTIONARB', '#LNACTION', 'ARBITRATION', 0, 'ARB', 2),
+  ('#LNACTIONDECREE', '#LNACTION', 'DECREE', 0, 'DECREE', 3),
+  ('#LNACTIONEP', '#LNACTION', 'EXECUTION PETITION', 0, 'EP', 4),
+  ('#LNREPAYTYPE0', '#LNREPAYTYPE', 'NORMAL', 0, NULL, 1),
+  ('#LNREPAYTYPE1', '#LNREPAYTYPE', 'EMI REDUCING', 1, NULL, 2),
+  ('#LNREPAYTYPE2', '#LNREPAYTYPE', 'NORMAL FLAT', 2, NULL, 3),
+  ('#DTPERIODNONE', '#DTPERIOD', 'NONE', 0, NULL, 1),
+  ('#DTPERIODASON', '#DTPERIOD', 'AS ON', 1, NULL, 2),
+  ('#DTPERIODBETWEEN', '#DTPERIOD', 'BETWEEN', 2, NULL, 3),
+  ('#PAYDMDAMTTYPE1', '#PAYDMDAMTTYPE', 'FIXED', 1, NULL, 1),
+  ('#PAYDMDAMTTYPE2', '#PAYDMDAMTTYPE', 'PRINCIPAL DEMAND', 2, NULL, 2),
+  ('#PAYDMDAMTTYPE3', '#PAYDMDAMTTYPE', 'INTEREST DEMAND', 3, NULL, 3),
+  ('#PAYDMDAMTTYPE4', '#PAYDMDAMTTYPE', 'ADJ.DEMAND BALANCE', 4, NULL, 4),
+  ('#PAYDMDAMTTYPE5', '#PAYDMDAMTTYPE', 'VARIABLE', 5, NULL, 5),
+  ('#PAYDMDELEMENTPR', '#PAYDMDELEMENT', 'PRINCIPAL', 0, 'PR', 1),
+  ('#PAYDMDELEMENTINT', '#PAYDMDELEMENT', 'INTEREST', 0, 'INT', 2),
+  ('#PAYDMDELEMENTPINT', '#PAYDMDELEMENT', 'PENAL INTEREST', 0, 'PINT', 3),
+  ('#PAYDMDELEMENTOTH', '#PAYDMDELEMENT', 'OTHER CHARGES', 0, 'OTH', 4),
+  ('#SALUTEMR', '#SALUTE', 'Mr.', 0, 'MR', 1),
+  ('#SALUTEMRS', '#SALUTE', 'Mrs.', 0, 'MRS', 2),
+  ('#SALUTEMS', '#SALUTE', 'Ms.', 0, 'MS', 3),
+  ('#PRELATIONSO', '#PRELATION', 'S/O', 0, 'SO', 1),
+  ('#PRELATIONDO', '#PRELATION', 'D/O', 0, 'DO', 2),
+  ('#PRELATIONWO', '#PRELATION', 'W/O', 0, 'WO', 3),
+  ('#SEXM', '#SEX', 'MALE', 0, 'M', 1),
+  ('#SEXF', '#SEX', 'FEMALE', 0, 'F', 2);
+
+-- Lookup lists
+INSERT INTO Allmast (AllMastId, AllSuperId, Name, NameK, Pfix, SecId, NoId, SortNo) VALUES
+  ('#LNSRC1', '#LNSOURCE', 'OWN FUNDS', NULL, NULL, NULL, NULL, 1),
+  ('#LNSRC2', '#LNSOURCE', 'BANK BORROWINGS', NULL, NULL, NULL, NULL, 2),
+  ('#LNPURP1', '#LNPURPOSE', 'AGRICULTURE', NULL, NULL, NULL, NULL, 1),
+  ('#LNPURP2', '#LNPURPOSE', 'HOUSING', NULL, NULL, NULL, NULL, 2),
+  ('#LNPURP3', '#LNPURPOSE', 'BUSINESS', NULL, NULL, NULL, NULL, 3),
+  ('#NPAEXR1', '#AQ404', 'COURT STAY', NULL, NULL, NULL, NULL, 1),
+  ('#NPAEXR2', '#AQ404', 'GOVERNMENT GUARANTEE', NULL, NULL, NULL, NULL, 2),
+  ('#CAST1', '#CAST', 'GENERAL', NULL, NULL, NULL, NULL, 1),
+  ('#CAST2', '#CAST', 'SCHEDULED CASTE', NULL, NULL, NULL, NULL, 2),
+  ('#CAST3', '#CAST', 'SCHEDULED TRIBE', NULL, NULL, NULL, NULL, 3),
+  ('#CATEGORY1', '#CATEGORY', 'SMALL FARMER', NULL, NULL, NULL, NULL, 1),
+  ('#CATEGORY2', '#CATEGORY', 'SALARIED', NULL, NULL, NULL, NULL, 2),
+  ('#CATEGORY3', '#CATEGORY', 'TRADER', NULL, NULL, NULL, NULL, 3),
+  ('#DESIG1', '#DESIGNATION', 'MANAGER', NULL, NULL, NULL, NULL, 1),
+  ('#DESIG2', '#DESIGNATION', 'CLERK', NULL, NULL, NULL, NULL, 2),
+  ('#AREA1', '#AREA', 'TOWN', NULL, NULL, NULL, NULL, 1),
+  ('#AREA2', '#AREA', 'RURAL', NULL, NULL, NULL, NULL, 2),
+  ('#PAYCOL1', '#AQ347', 'LOAN PRINCIPAL', NULL, NULL, NULL, NULL, 1),
+  ('#PAYCOL2', '#AQ347', 'LOAN INTEREST', NULL, NULL, NULL, NULL, 2),
+  ('#PAYCOL3', '#AQ347', 'SHARE', NULL, NULL, NULL, NULL, 3),
+  ('#CA', '#ADDCATEGORY', 'COMMUNICATION', NULL, NULL, NULL, NULL, 1),
+  ('#PA', '#ADDCATEGORY', 'PERMANENT', NULL, NULL, NULL, NULL, 2),
+  ('#30OB', '#30', 'OPENING BALANCE', NULL, 'OB', NULL, 'NOOPBAL', 1),
+  ('#LNSTATUSNPA1', '#LNSTATUSPRDGROUP', 'NPA CLASSIFICATION', NULL, NULL, NULL, NULL, 1),
+  ('#LNSTATUSPRD2', '#LNSTATUSPRDGROUP', 'OVERDUE INSTALMENTS', NULL, NULL, NULL, NULL, 2),
+  ('#LNSTATUSPRD3', '#LNSTATUSPRDGROUP', 'OVERDUE PERIOD', NULL, NULL, NULL, NULL, 3),
+  ('#LNSTATUSPRD4', '#LNSTATUSPRDGROUP', 'OVERDUE PERIOD (FULL)', NULL, NULL, NULL, NULL, 4),
+  ('#LNSTATUSPRD5', '#LNSTATUSPRDGROUP', 'LOAN PERIOD', NULL, NULL, NULL, NULL, 5),
+  ('#LNAMTSLAB1', '#LNAMTSLABGROUP', 'LOAN AMOUNT', NULL, NULL, NULL, NULL, 6),
+  ('#LNAMTSLAB2', '#LNAMTSLABGROUP', 'OVERDUE AMOUNT', NULL, NULL, NULL, NULL, 7);
+INSERT INTO PrdSlabTr (PrdSlabTrID, PrdSlabTypeId, Name, EffectDt) VALUES ('#NPASLAB2020', '#LNSTATUSNPA1', 'NPA NORMS', '2020-04-01');
+INSERT INTO PrdSlabTrDet (PrdSlabTrDetID, PrdSlabTrID, SlabSubId, Name, FromVal, ToVal) VALUES
+  ('#NPASLAB2020-1', '#NPASLAB2020', 1, 'STANDARD', 0, 90),
+  ('#NPASLAB2020-2', '#NPASLAB2020', 2, 'SUB STANDARD', 91, 455),
+  ('#NPASLAB2020-3', '#NPASLAB2020', 3, 'DOUBTFUL', 456, 1185),
+  ('#NPASLAB2020-4', '#NPASLAB2020', 4, 'LOSS', 1186, 99999);
+INSERT INTO GQOperator (GQOperatorId, OperatorSymbol, OperatorName, IsRange, SortNo) VALUES
+  ('#OPNE', '<>', 'NOT EQUAL TO', 0, 1),
+  ('#OPEQ', '=', 'EQUAL TO', 0, 2),
+  ('#OPGT', '>', 'GREATER THAN', 0, 3),
+  ('#OPGE', '>=', 'GREATER THAN OR EQUAL TO', 0, 4),
+  ('#OPLT', '<', 'LESS THAN', 0, 5),
+  ('#OPLE', '<=', 'LESS THAN OR EQUAL TO', 0, 6),
+  ('#OPRANGE', '#RANGE', 'RANGE', 1, 7),
+  ('#OPLTNZ', '<&<>0', 'LESS THAN (NOT ZERO)', 1, 8);
+INSERT INTO PinMast (PinMastId, PinCode, Post) VALUES ('#PIN1', '560001', 'Riverton'), ('#PIN2', '560002', 'Hillside');
+INSERT INTO PlaceMast (PlaceMastId, PlaceName, PlaceType, ParentId) VALUES
+  ('#DIST1', 'Riverton District', 'D', NULL), ('#TQ1', 'Riverton Taluk', 'T', '#DIST1'),
+  ('#VIL1', 'Riverton', 'V', '#TQ1'), ('#VIL2', 'Hillside', 'V', '#TQ1');
+
+-- Account groups, heads (loan heads under #ACMASLOANSASSET, borrowings under #ACMASLOANSBORROWINGS) and sub-accounts
+INSERT INTO AcMast (AcMastId, AcParentId, AcSuperId, Type, AcActId, Name, Account, HasSubAc, LocId, SecId) VALUES
+  ('#ACMASLOANSASSET', NULL, NULL, 1, NULL, 'LOANS AND ADVANCES', 'LOANS AND ADVANCES', 0, NULL, NULL),
+  ('#ACMASLOANSBORROWINGS', NULL, NULL, 1, NULL, 'BORROWINGS', 'BORROWINGS', 0, NULL, NULL),
+  ('#ACMASLOANAPPLICATION', NULL, NULL, 1, NULL, 'LOAN APPLICATIONS', 'LOAN APPLICATIONS', 0, NULL, NULL),
+  ('#ACMASDEPOSITS', NULL, NULL, 1, NULL, 'DEPOSITS', 'DEPOSITS', 0, NULL, NULL),
+  ('#ACMASINVINDEPOSITS', NULL, NULL, 1, NULL, 'INVESTMENTS IN DEPOSITS', 'INVESTMENTS IN DEPOSITS', 0, NULL, NULL),
+  ('#ACMASSHARE', NULL, NULL, 1, NULL, 'SHARE CAPITAL', 'SHARE CAPITAL', 0, NULL, NULL),
+  ('#ACMASRECEIVABLES', NULL, NULL, 1, NULL, 'RECEIVABLES', 'RECEIVABLES', 0, NULL, NULL),
+  ('LNJL', '#ACMASLOANSASSET', '#ACMASLOANSASSET', 2, '#LJL', 'GOLD LOAN', 'GOLD LOAN', 1, NULL, NULL),
+  ('LNPL', '#ACMASLOANSASSET', '#ACMASLOANSASSET', 2, '#LPL', 'PRODUCT LOAN', 'PRODUCT LOAN', 1, NULL, NULL),
+  ('LNSL', '#ACMASLOANSASSET', '#ACMASLOANSASSET', 2, '#LSL', 'SURETY LOAN', 'SURETY LOAN', 1, NULL, NULL),
+  ('LNDL', '#ACMASLOANSASSET', '#ACMASLOANSASSET', 2, '#LDL', 'DEPOSIT LOAN', 'DEPOSIT LOAN', 1, NULL, NULL),
+  ('LNCCL', '#ACMASLOANSASSET', '#ACMASLOANSASSET', 2, '#LCCL', 'CASH CREDIT LOAN', 'CASH CREDIT LOAN', 1, NULL, NULL),
+  ('LNBRTL', '#ACMASLOANSBORROWINGS', '#ACMASLOANSBORROWINGS', 2, '#LBTL', 'TERM BORROWING', 'TERM BORROWING', 1, NULL, NULL),
+  ('LNBRCCL', '#ACMASLOANSBORROWINGS', '#ACMASLOANSBORROWINGS', 2, '#LBCCL', 'CASH CREDIT BORROWING', 'CASH CREDIT BORROWING', 1, NULL, NULL),
+  ('#LAP', '#ACMASLOANAPPLICATION', '#ACMASLOANAPPLICATION', 2, '#LAP', 'LOAN APPLICATIONS', 'LOAN APPLICATIONS', 1, NULL, NULL),
+  ('DPFD', '#ACMASDEPOSITS', '#ACMASDEPOSITS', 2, '#FD', 'FIXED DEPOSIT', 'FIXED DEPOSIT', 1, NULL, NULL),
+  ('DPCOL', '#ACMASDEPOSITS', '#ACMASDEPOSITS', 2, '#DCOLLECTOR', 'DEPOSIT COLLECTORS', 'DEPOSIT COLLECTORS', 1, NULL, NULL),
+  ('INVFD', '#ACMASINVINDEPOSITS', '#ACMASINVINDEPOSITS', 2, '#INVFD', 'FIXED DEPOSITS WITH BANKS', 'FIXED DEPOSITS WITH BANKS', 1, NULL, NULL),
+  ('SHARE', '#ACMASSHARE', '#ACMASSHARE', 2, '#SHARE', 'MEMBER SHARE', 'MEMBER SHARE', 1, NULL, NULL),
+  ('LNRCVR', '#ACMASRECEIVABLES', '#ACMASRECEIVABLES', 2, '#LNRCVR', 'LOAN CHARGES RECOVERABLE', 'LOAN CHARGES RECOVERABLE', 0, NULL, NULL);
+UPDATE AcMast SET IsLnUsedMast = 1, LnUsdClassCode = 'AGRI', IsUsdDispTrk = 1, IsUsdDispTlTrk = 1, IsUsdRepayTrk = 1 WHERE AcMastId = 'LNPL';
+
+-- Customers, their share accounts (members) and a deposit collector
+INSERT INTO PartyMast (PartyMastId, Name, Salute, Sex, PRelation, PName, DoorNo, Add1, Add2, Add3, Post, PinCode, PhoneNo, Dob, CastId, CategoryId, MemHdId, MemId, LocId) VALUES
+  ('L01-00000001', 'RAMESH KUMAR', 'MR', 'M', 'SO', 'SURESH KUMAR', '12', 'Temple Street', NULL, 'Riverton', 'Riverton', '560001', '9800000001', '1980-05-10', '#CAST1', '#CATEGORY1', 'SHARE', 'L01-00000011', 'L01'),
+  ('L01-00000002', 'LAKSHMI DEVI', 'MRS', 'F', 'WO', 'MOHAN RAO', '4', 'Lake Road', NULL, 'Riverton', 'Riverton', '560001', '9800000002', '1985-11-02', '#CAST1', '#CATEGORY2', 'SHARE', 'L01-00000012', 'L01'),
+  ('L01-00000003', 'ANAND SHETTY', 'MR', 'M', 'SO', 'GOPAL SHETTY', '7', 'Station Road', NULL, 'Hillside', 'Hillside', '560002', '9800000003', '1975-01-20', '#CAST2', '#CATEGORY3', 'SHARE', 'L01-00000013', 'L02'),
+  ('L01-00000004', 'MEENA RAO', 'MS', 'F', 'DO', 'KRISHNA RAO', '22', 'Hill View', NULL, 'Hillside', 'Hillside', '560002', '9800000004', '1990-08-15', '#CAST1', '#CATEGORY2', NULL, NULL, 'L02');
+INSERT INTO PartyMem (PartyMemId, PartyMastId, Code, Name) VALUES ('L01-00000021', 'L01-00000001', '01', 'SUNITA KUMAR');
+INSERT INTO AcMast (AcMastId, AcParentId, Type, Account, Pfix, VcNo, PartyMastId, AcOpenDt, LocId, SecId) VALUES
+  ('L01-00000011', 'SHARE', 3, 'SH/1', 'SH', 1, 'L01-00000001', '2020-04-01', 'L01', 'S01'),
+  ('L01-00000012', 'SHARE', 3, 'SH/2', 'SH', 2, 'L01-00000002', '2020-04-01', 'L01', 'S01'),
+  ('L01-00000013', 'SHARE', 3, 'SH/3', 'SH', 3, 'L01-00000003', '2021-06-01', 'L02', 'S01'),
+  ('L01-00000014', 'DPCOL', 3, 'COL/1', 'COL', 1, 'L01-00000004', '2022-01-01', 'L01', 'S01');
+INSERT INTO Ledger (LedgerId, Dt, LocId, SecId, AcMastId, AcSubId, Dr, Cr) VALUES
+  ('L01-00000031', '2020-04-01', 'L01', 'S01', 'SHARE', 'L01-00000011', 0, 1000),
+  ('L01-00000032', '2020-04-01', 'L01', 'S01', 'SHARE', 'L01-00000012', 0, 1000),
+  ('L01-00000033', '2021-06-01', 'L02', 'S01', 'SHARE', 'L01-00000013', 0, 500);
+
+-- Numbering: loan accounts by head (typed by the user), pay organisations and opening balances given automatically
+INSERT INTO NoMast (NoMastId, FromDt, Name, NoEntryType, EnablePfix, EnableSfix, Pfix, Sfix) VALUES
+  ('NOLOAN', '2000-01-01', 'LOAN ACCOUNTS', 1, 1, 1, '', ''),
+  ('NOBORROWING', '2000-01-01', 'BORROWING ACCOUNTS', 1, 1, 1, 'BR', ''),
+  ('#PAYORGMAST', '2000-01-01', 'PAY ORGANISATIONS', 2, 0, 0, 'PO', ''),
+  ('NOOPBAL', '2000-01-01', 'OPENING BALANCE VOUCHERS', 2, 0, 0, 'OB', '');
+INSERT INTO AcNoMast (AcMastId, LocId, SecId, NoMastId) VALUES
+  ('LNJL', '#ALL', '#ALL', 'NOLOAN'), ('LNPL', '#ALL', '#ALL', 'NOLOAN'), ('LNSL', '#ALL', '#ALL', 'NOLOAN'),
+  ('LNDL', '#ALL', '#ALL', 'NOLOAN'), ('LNCCL', '#ALL', '#ALL', 'NOLOAN'),
+  ('LNBRTL', '#ALL', '#ALL', 'NOBORROWING'), ('LNBRCCL', '#ALL', '#ALL', 'NOBORROWING');

@@ -12,7 +12,14 @@ CREATE TABLE LocMast (
   SecId VARCHAR(20),
   YearStartDt DATE,
   BookBeginDt DATE,
-  IsOnline INT NOT NULL DEFAULT 1
+  IsOnline INT NOT NULL DEFAULT 1,
+  NameK VARCHAR(100),
+  Add1 VARCHAR(100),
+  Add2 VARCHAR(100),
+  Add3 VARCHAR(100),
+  Post VARCHAR(60),
+  PinCode VARCHAR(10),
+  PhoneNo VARCHAR(20)
 );
 CREATE TABLE CompanyMast (
   CompanyId VARCHAR(20) PRIMARY KEY,
@@ -44,4 +51,212 @@ CREATE TABLE UserRights (
   Del INT NOT NULL DEFAULT 1,
   Prn INT NOT NULL DEFAULT 1,
   PRIMARY KEY (UserId, MenuId)
+);
+
+-- Business: the shared business layer (BusinessRules, Share, Common)
+-- Ids are strings; new ones come from IdSeq (BusinessHelper.getTranNumber / NewPrimaryID).
+CREATE TABLE IdSeq (
+  SeqName VARCHAR(60) PRIMARY KEY,
+  LastNo BIGINT NOT NULL
+);
+CREATE TABLE SecMast (
+  SecId VARCHAR(20) PRIMARY KEY,
+  Name VARCHAR(100) NOT NULL
+);
+-- The locations and sections a user may view (query filters).
+CREATE TABLE UserViewLoc (
+  UserId VARCHAR(20) NOT NULL,
+  ViewLocId VARCHAR(20) NOT NULL,
+  PRIMARY KEY (UserId, ViewLocId)
+);
+CREATE TABLE UserViewSec (
+  UserId VARCHAR(20) NOT NULL,
+  ViewSecId VARCHAR(20) NOT NULL,
+  PRIMARY KEY (UserId, ViewSecId)
+);
+-- Config values: NValue for getConfigNByID, SValue for getConfigSByID; AcConfig per account head.
+CREATE TABLE ConfigMast (
+  ConfigMastId VARCHAR(40) PRIMARY KEY,
+  Name VARCHAR(200),
+  NValue DOUBLE NOT NULL DEFAULT 0,
+  SValue VARCHAR(200)
+);
+CREATE TABLE AcConfig (
+  ConfigMastId VARCHAR(40) NOT NULL,
+  AcMastId VARCHAR(40) NOT NULL,
+  NValue DOUBLE NOT NULL DEFAULT 0,
+  PRIMARY KEY (ConfigMastId, AcMastId)
+);
+-- Coded lists (PLCodeMast.get...): one list per PlEntityId, values in IntCode or StrCode.
+CREATE TABLE PLCodeMast (
+  PLCodeMastId VARCHAR(40) PRIMARY KEY,
+  PlEntityId VARCHAR(40) NOT NULL,
+  PLCodeName VARCHAR(100) NOT NULL,
+  IntCode INT NOT NULL DEFAULT 0,
+  StrCode VARCHAR(40),
+  SortNo INT NOT NULL DEFAULT 0
+);
+-- User-kept lookup lists (Allmast.get...): one list per AllSuperId; NoId is the numbering of a voucher sub-type.
+CREATE TABLE Allmast (
+  AllMastId VARCHAR(40) PRIMARY KEY,
+  AllSuperId VARCHAR(40) NOT NULL,
+  Name VARCHAR(100) NOT NULL,
+  NameK VARCHAR(100),
+  Pfix VARCHAR(20),
+  SecId VARCHAR(20),
+  NoId VARCHAR(40),
+  SortNo INT NOT NULL DEFAULT 0
+);
+CREATE TABLE PinMast (
+  PinMastId VARCHAR(40) PRIMARY KEY,
+  PinCode VARCHAR(10) NOT NULL,
+  Post VARCHAR(100) NOT NULL
+);
+-- Places: PlaceType D district, T taluk (ParentId a district), V village (ParentId a taluk).
+CREATE TABLE PlaceMast (
+  PlaceMastId VARCHAR(40) PRIMARY KEY,
+  PlaceName VARCHAR(100) NOT NULL,
+  PlaceType CHAR(1) NOT NULL,
+  ParentId VARCHAR(40)
+);
+-- Customers. T: 0 active, 1 disabled. MemHdId/MemId: the member's share head and share account.
+CREATE TABLE PartyMast (
+  PartyMastId VARCHAR(40) PRIMARY KEY,
+  Name VARCHAR(100) NOT NULL,
+  NameK VARCHAR(100),
+  Salute VARCHAR(10),
+  Sex VARCHAR(10),
+  PRelation VARCHAR(10),
+  PName VARCHAR(100),
+  PNameK VARCHAR(100),
+  DoorNo VARCHAR(20),
+  Add1 VARCHAR(100),
+  Add2 VARCHAR(100),
+  Add3 VARCHAR(100),
+  Add1K VARCHAR(100),
+  Add2K VARCHAR(100),
+  Add3K VARCHAR(100),
+  Post VARCHAR(60),
+  PinCode VARCHAR(10),
+  PhoneNo VARCHAR(20),
+  Dob DATE,
+  CastId VARCHAR(40),
+  CategoryId VARCHAR(40),
+  T INT NOT NULL DEFAULT 0,
+  IsExpired INT NOT NULL DEFAULT 0,
+  MemHdId VARCHAR(40),
+  MemId VARCHAR(40),
+  LocId VARCHAR(20),
+  Mid VARCHAR(40)
+);
+CREATE TABLE PartyMem (
+  PartyMemId VARCHAR(40) PRIMARY KEY,
+  PartyMastId VARCHAR(40) NOT NULL,
+  Code VARCHAR(40) NOT NULL,
+  Name VARCHAR(100)
+);
+-- Accounts: Type 1 group, 2 head (AcParentId = AcSuperId = its group, AcActId its activity),
+-- 3 sub-account (AcParentId = its head; AcSuperId and AcActId stay on the head, see AcSub).
+-- A sub-account's name is its party's name when it has one.
+CREATE TABLE AcMast (
+  AcMastId VARCHAR(40) PRIMARY KEY,
+  AcParentId VARCHAR(40),
+  AcSuperId VARCHAR(40),
+  Type INT NOT NULL DEFAULT 3,
+  AcActId VARCHAR(40),
+  Name VARCHAR(100),
+  NameK VARCHAR(100),
+  Account VARCHAR(60),
+  Pfix VARCHAR(20),
+  VcNo INT NOT NULL DEFAULT 0,
+  Sfix VARCHAR(20),
+  LocId VARCHAR(20),
+  SecId VARCHAR(20),
+  PartyMastId VARCHAR(40),
+  AcOpenDt DATE,
+  IsClosed INT NOT NULL DEFAULT 0,
+  T INT NOT NULL DEFAULT 0,
+  HasSubAc INT NOT NULL DEFAULT 0,
+  IsFromCenter INT NOT NULL DEFAULT 0,
+  Eccno VARCHAR(40),
+  Contactperson VARCHAR(100),
+  RefAcMastId VARCHAR(40),
+  Mid VARCHAR(40),
+  IsLnUsedMast INT NOT NULL DEFAULT 0,
+  LnUsdClassCode VARCHAR(40),
+  IsUsdDispTrk INT NOT NULL DEFAULT 0,
+  IsUsdDispTlTrk INT NOT NULL DEFAULT 0,
+  IsUsdRepayTrk INT NOT NULL DEFAULT 0,
+  KEY (AcParentId)
+);
+-- Every account row with its name resolved and its parent's name (PName).
+CREATE VIEW Account AS
+  SELECT a.AcMastId, a.AcParentId, a.AcSuperId, a.Type, a.AcActId, COALESCE(p.Name, a.Name) AS Name,
+    COALESCE(p.NameK, a.NameK) AS NameK, a.Account, a.Pfix, a.VcNo, a.Sfix, a.LocId, a.SecId, a.PartyMastId,
+    a.AcOpenDt, a.IsClosed, a.T, a.HasSubAc, h.Name AS PName
+  FROM AcMast a LEFT JOIN AcMast h ON h.AcMastId = a.AcParentId LEFT JOIN PartyMast p ON p.PartyMastId = a.PartyMastId;
+-- Sub-accounts with the group and activity of their head.
+CREATE VIEW AcSub AS
+  SELECT a.AcMastId, a.AcParentId, h.AcSuperId, a.Type, h.AcActId, COALESCE(p.Name, a.Name) AS Name,
+    COALESCE(p.NameK, a.NameK) AS NameK, a.Account, a.Pfix, a.VcNo, a.Sfix, a.LocId, a.SecId, a.PartyMastId,
+    a.AcOpenDt, a.IsClosed, a.T, h.Name AS AcParentName
+  FROM AcMast a JOIN AcMast h ON h.AcMastId = a.AcParentId LEFT JOIN PartyMast p ON p.PartyMastId = a.PartyMastId
+  WHERE a.Type = 3;
+-- Postings to accounts (AcMastId the head, AcSubId its sub-account); a balance is SUM(Cr - Dr),
+-- so a loan outstanding is negative.
+CREATE TABLE Ledger (
+  LedgerId VARCHAR(40) PRIMARY KEY,
+  BillMastId VARCHAR(40),
+  Dt DATE NOT NULL,
+  LocId VARCHAR(20),
+  SecId VARCHAR(20),
+  AcMastId VARCHAR(40) NOT NULL,
+  AcSubId VARCHAR(40),
+  Dr DECIMAL(15,2) NOT NULL DEFAULT 0,
+  Cr DECIMAL(15,2) NOT NULL DEFAULT 0,
+  KEY (AcMastId, AcSubId)
+);
+-- Numbering: NoMast holds a configuration from FromDt on (NoEntryType 1 typed by the user,
+-- 2 automatic); AcNoMast names the numbering of a head's sub-accounts ('#ALL' = any location/section).
+CREATE TABLE NoMast (
+  NoMastId VARCHAR(40) NOT NULL,
+  FromDt DATE NOT NULL,
+  Name VARCHAR(100),
+  NoEntryType INT NOT NULL DEFAULT 1,
+  EnablePfix INT NOT NULL DEFAULT 1,
+  EnableSfix INT NOT NULL DEFAULT 1,
+  Pfix VARCHAR(20),
+  Sfix VARCHAR(20),
+  PRIMARY KEY (NoMastId, FromDt)
+);
+CREATE TABLE AcNoMast (
+  AcMastId VARCHAR(40) NOT NULL,
+  LocId VARCHAR(20) NOT NULL DEFAULT '#ALL',
+  SecId VARCHAR(20) NOT NULL DEFAULT '#ALL',
+  NoMastId VARCHAR(40) NOT NULL,
+  PRIMARY KEY (AcMastId, LocId, SecId)
+);
+-- Comparison operators of the query forms; IsRange marks the two-value ones.
+CREATE TABLE GQOperator (
+  GQOperatorId VARCHAR(40) PRIMARY KEY,
+  OperatorSymbol VARCHAR(10) NOT NULL,
+  OperatorName VARCHAR(60) NOT NULL,
+  IsRange INT NOT NULL DEFAULT 0,
+  SortNo INT NOT NULL DEFAULT 0
+);
+-- Slab sets (PrdSlabTypeId an Allmast id under '#LNSTATUSPRDGROUP' or '#LNAMTSLABGROUP') in force
+-- from EffectDt, and their slabs (FromVal..ToVal: days or amount; SlabSubId the slab's rank).
+CREATE TABLE PrdSlabTr (
+  PrdSlabTrID VARCHAR(40) PRIMARY KEY,
+  PrdSlabTypeId VARCHAR(40) NOT NULL,
+  Name VARCHAR(100) NOT NULL,
+  EffectDt DATE NOT NULL
+);
+CREATE TABLE PrdSlabTrDet (
+  PrdSlabTrDetID VARCHAR(40) PRIMARY KEY,
+  PrdSlabTrID VARCHAR(40) NOT NULL,
+  SlabSubId INT NOT NULL DEFAULT 0,
+  Name VARCHAR(100) NOT NULL,
+  FromVal DECIMAL(15,2) NOT NULL DEFAULT 0,
+  ToVal DECIMAL(15,2) NOT NULL DEFAULT 0
 );
