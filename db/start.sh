@@ -6,7 +6,7 @@ set -e
 here=$(cd "$(dirname "$0")" && pwd)
 data=${LOANUI_DBDIR:-/tmp/loanui-db}
 sock=$data/mysqld.sock
-port=3307
+port=${LOANUI_DBPORT:-3307}
 if [ ! -d "$data/mysql" ]; then
   mkdir -p "$data"
   mariadb-install-db --user="$(id -un)" --datadir="$data" --auth-root-authentication-method=socket >"$data/install.log" 2>&1
