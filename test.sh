@@ -10,10 +10,10 @@ run="mono $HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.co
 [ -z "$DISPLAY" ] && run="xvfb-run -a $run"
 export MONO_IOMAP=all
 set +e
-$run | tee /tmp/loanui-test.log
+$run | tee ${TMPDIR:-/tmp}/loanui-test-$$.log
 rc=$?
 set -e
-total=$(sed -n 's/.*Total: \([0-9]*\), Errors: [0-9]*, Failed: \([0-9]*\), Skipped: \([0-9]*\).*/\1 \2 \3/p' /tmp/loanui-test.log | tail -1)
+total=$(sed -n 's/.*Total: \([0-9]*\), Errors: [0-9]*, Failed: \([0-9]*\), Skipped: \([0-9]*\).*/\1 \2 \3/p' ${TMPDIR:-/tmp}/loanui-test-$$.log | tail -1)
 set -- $total
 echo "$(( ${1:-0} - ${2:-0} - ${3:-0} )) passed, ${2:-0} failed"
 exit $rc
