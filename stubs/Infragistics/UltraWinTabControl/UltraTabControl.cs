@@ -125,6 +125,8 @@ namespace Infragistics.Win.UltraWinTabControl
             foreach (UltraTab tab in Tabs)
                 if (tab.Visible && tab.TabPage != null) wanted.Add(tab.TabPage);
             SuspendLayout();
+            // A selected page that goes first selects one that stays (Mono would leave that one hidden).
+            if (selected != null && !wanted.Contains(selected) && wanted.Count > 0 && TabPages.Contains(wanted[0])) base.SelectedTab = wanted[0];
             for (int i = TabPages.Count - 1; i >= 0; i--)
                 if (!wanted.Contains(TabPages[i])) TabPages.RemoveAt(i);
             for (int i = 0; i < wanted.Count; i++)
