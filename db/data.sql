@@ -212,3 +212,11 @@ INSERT INTO AcNoMast (AcMastId, LocId, SecId, NoMastId) VALUES
   ('LNJL', '#ALL', '#ALL', 'NOLOAN'), ('LNPL', '#ALL', '#ALL', 'NOLOAN'), ('LNSL', '#ALL', '#ALL', 'NOLOAN'),
   ('LNDL', '#ALL', '#ALL', 'NOLOAN'), ('LNCCL', '#ALL', '#ALL', 'NOLOAN'),
   ('LNBRTL', '#ALL', '#ALL', 'NOBORROWING'), ('LNBRCCL', '#ALL', '#ALL', 'NOBORROWING');
+
+-- Interest calculator: simple, EMI, multi-balance and reducing-balance jobs
+INSERT INTO MenuMast (MenuId, ParentMenuId, MenuName, FormID, Loader, EntityID, EntityID1, SortNo) VALUES
+  ('#BLNINTCALC', '#BLOAN', 'Interest Calculator', 'LoanUI.LnIntCalculator', 'loadMe', '', '', 70),
+  ('#BLNEMICALC', '#BLOAN', 'EMI Calculator', 'LoanUI.LnIntCalculator', 'loadMe', '#LNEMI', '', 71),
+  ('#BLNMULTICAL', '#BLOAN', 'Multi Balance Interest Calculator', 'LoanUI.LnIntCalculator', 'loadMe', '#LNMULTICAL', '', 72),
+  ('#BLNREDBAL', '#BLOAN', 'Reducing Balance Interest Calculator', 'LoanUI.LnIntCalculator', 'loadMe', '#LNREDBAL', '', 73);
+INSERT INTO UserRights (UserId, MenuId) VALUES ('ADMIN', '#BLNINTCALC'), ('ADMIN', '#BLNEMICALC'), ('ADMIN', '#BLNMULTICAL'), ('ADMIN', '#BLNREDBAL');

@@ -333,9 +333,9 @@ namespace LoanUI
                       int.Parse(this.currencyEMIInstlInterwal.Value.ToString()),
                       int.Parse(this.currencyEMITotInstalments.Value.ToString()));
 
-        // The EMI amount is taken from the loan amount, the instalment count and the rate only.
-        // The first instalment amount affects only the schedule rows.
-        this.currencyEMIInstalments.Value = lh.getEMI(this.currencyEMILNAmount.Value, int.Parse(this.currencyEMITotInstalments.Value.ToString()), this.currencyEMIIntRate.Value);
+        // The EMI amount is taken from the loan amount, the instalment count, the rate and the
+        // interval only. The first instalment amount affects only the schedule rows.
+        this.currencyEMIInstalments.Value = lh.getEMI(this.currencyEMILNAmount.Value, int.Parse(this.currencyEMITotInstalments.Value.ToString()), this.currencyEMIIntRate.Value, int.Parse(this.currencyEMIInstlInterwal.Value.ToString()));
         // Compute returns DBNull when the schedule has no rows, which maps to a total interest of
         // 0.
         object ob = dsEMI.Tables[0].Compute("SUM(IntAmt)", "1=1");
@@ -676,6 +676,7 @@ namespace LoanUI
 
     private void button3Calc_Click(object sender, EventArgs e)
     {
+      setNormalInstallmentAmount();
       if (plValideReducingBal())
       {
         // Dates and numbers are read back through ToString and parsed. The combo value must be an
@@ -838,10 +839,10 @@ namespace LoanUI
     }
     private void setNoOfInsatllments()
     {
-      if (this.dateTime3Issuedt.Value  != null && this.dateTime3EndDt.Value  != null && this.cmb3IntwlPrdtype.Value  != null)
+      if (this.dateTime3StratDt.Value  != null && this.dateTime3EndDt.Value  != null && this.cmb3IntwlPrdtype.Value  != null)
       {
         LoanHelper lh=new LoanHelper();
-        this.currency3TotInstl.Value  =Convert.ToDecimal(lh.getTotNoOfInsatllments(this.dateTime3Issuedt.Value.ToString()  , this.dateTime3EndDt.Value.ToString(), (int)this.currency3Interwal.Value, int.Parse(this.cmb3IntwlPrdtype.Value.ToString()))) ;
+        this.currency3TotInstl.Value  =Convert.ToDecimal(lh.getTotNoOfInsatllments(this.dateTime3StratDt.Value.ToString()  , this.dateTime3EndDt.Value.ToString(), (int)this.currency3Interwal.Value, int.Parse(this.cmb3IntwlPrdtype.Value.ToString()))) ;
       }
     }
     private void setInsatllmentEndDate()
