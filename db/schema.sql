@@ -260,3 +260,228 @@ CREATE TABLE PrdSlabTrDet (
   FromVal DECIMAL(15,2) NOT NULL DEFAULT 0,
   ToVal DECIMAL(15,2) NOT NULL DEFAULT 0
 );
+
+-- Pay organisation and pay demand settings (issue 13), and the tables the module's lists read (LnCommonList)
+-- Pay organisations: the organisation is a customer (PartyMastId); OrgClassCode H head office,
+-- B branch, D department (HPayOrgMastID its head office); VcNo numbered per NoLocId (NoMast
+-- '#PAYORGMAST'); T 0 active, 1 disabled; R 1 while the entry waits for approval.
+CREATE TABLE PayOrgMast (
+  PayOrgMastId VARCHAR(40) PRIMARY KEY,
+  MID VARCHAR(40),
+  LocId VARCHAR(20),
+  SecID VARCHAR(20),
+  NoLocId VARCHAR(20),
+  Dt DATE,
+  OrgClassCode VARCHAR(1),
+  PayOrgNo VARCHAR(60),
+  Pfix VARCHAR(20),
+  VcNo INT NOT NULL DEFAULT 0,
+  Sfix VARCHAR(20),
+  HPayOrgMastID VARCHAR(40),
+  PartyMastId VARCHAR(40),
+  CEName VARCHAR(100),
+  Salute VARCHAR(10),
+  OrgTypeId VARCHAR(40),
+  DesignationId VARCHAR(40),
+  POfName VARCHAR(100),
+  PofSalute VARCHAR(10),
+  PofAdd1 VARCHAR(100),
+  PofAdd2 VARCHAR(100),
+  PofAdd3 VARCHAR(100),
+  PofPinMastId VARCHAR(40),
+  PofPost VARCHAR(100),
+  PofPinCode VARCHAR(100),
+  PofAreaId VARCHAR(40),
+  PofVillageId VARCHAR(40),
+  PofPhoneCode VARCHAR(10),
+  PofPhoneNo VARCHAR(20),
+  PofEmail VARCHAR(100),
+  T INT NOT NULL DEFAULT 0,
+  R INT NOT NULL DEFAULT 0,
+  UN VARCHAR(20),
+  UC VARCHAR(20),
+  AP VARCHAR(20)
+);
+-- Its names and addresses in the regional language, its wage day (WagedayType 0 none, 1 WageDays
+-- before the month end, 2 after it, 3 the day WageDays) and its employee.
+CREATE TABLE PayOrgMastK (
+  PayOrgMastId VARCHAR(40) PRIMARY KEY,
+  NameK VARCHAR(100),
+  Add1K VARCHAR(100),
+  Add2K VARCHAR(100),
+  Add3K VARCHAR(100),
+  PofNameK VARCHAR(100),
+  PofAdd1K VARCHAR(100),
+  PofAdd2K VARCHAR(100),
+  PofAdd3K VARCHAR(100)
+);
+CREATE TABLE PayOrgExtra (
+  PayOrgMastId VARCHAR(40) PRIMARY KEY,
+  WagedayType INT NOT NULL DEFAULT 0,
+  WageDays INT NOT NULL DEFAULT 0,
+  Remark VARCHAR(200)
+);
+CREATE TABLE PayOrgEmp (
+  PayOrgEmpId VARCHAR(40) PRIMARY KEY,
+  PayOrgMastId VARCHAR(40) NOT NULL,
+  PartyMastId VARCHAR(40),
+  DesignationId VARCHAR(40),
+  KEY (PayOrgMastId)
+);
+-- Each organisation with its type, and the name and address of its customer.
+CREATE VIEW PayOrgAll AS
+  SELECT o.PayOrgMastId, o.PayOrgNo, o.VcNo, p.Name, p.Add1, p.Add2, p.Add3, p.Post, p.PinCode, o.T, o.R,
+    t.Name AS OrgTypeName, o.OrgClassCode, o.CEName, o.Salute, o.LocId, o.Dt
+  FROM PayOrgMast o LEFT JOIN PartyMast p ON p.PartyMastId = o.PartyMastId LEFT JOIN Allmast t ON t.AllMastId = o.OrgTypeId;
+-- Pay demand settings of an organisation: its demand columns (PaySalDmdColId an Allmast id under
+-- '#AQ347'), each with a head, element, amount type (PLCodeMast '#PAYDMDAMTTYPE'), amount and
+-- the orders of printing and of adjusting receipts. PMFieldType: 1 employee, 2 party, 3 member no.
+CREATE TABLE PaySalDmdMast (
+  PaySalDmdMastId VARCHAR(40) PRIMARY KEY,
+  Name VARCHAR(100),
+  PayOrgMastId VARCHAR(40),
+  PMFieldType INT NOT NULL DEFAULT 0,
+  PMFieldName VARCHAR(60),
+  MID VARCHAR(40),
+  LocId VARCHAR(20),
+  UN VARCHAR(20),
+  UC VARCHAR(20),
+  AP VARCHAR(20),
+  R INT NOT NULL DEFAULT 0
+);
+CREATE TABLE PaySalDmdDet (
+  PaySalDmdDetId VARCHAR(40) PRIMARY KEY,
+  PaySalDmdMastId VARCHAR(40) NOT NULL,
+  PaySalDmdColId VARCHAR(40),
+  AcMastId VARCHAR(40),
+  DmdElementCode VARCHAR(40),
+  AmountType INT DEFAULT 0,
+  Amount DECIMAL(15,2) DEFAULT 0,
+  RcptAdjOrder INT DEFAULT 0,
+  PrintOrder INT DEFAULT 0,
+  KEY (PaySalDmdMastId)
+);
+-- The lists of LnCommonList: only the columns the lists and their conditions name. AcParentId is
+-- the head, AcMastId the loan account (a sub-account), except in BillOp (AcMastId head, AcSubId
+-- account); EDT the entry date.
+-- Stock verifications (issue 14 uses it further).
+CREATE TABLE LnVerifyMast (
+  LnVerifyMastId VARCHAR(40) PRIMARY KEY,
+  LocId VARCHAR(20),
+  SecId VARCHAR(20),
+  Dt DATE,
+  PartyMastId VARCHAR(40),
+  AcHeadId VARCHAR(40),
+  StatusDt DATE,
+  Remark VARCHAR(200)
+);
+-- Securities given out: OutModeId '#H3' released (or NULL), '#H4' taken out unauthorised;
+-- SecurityType the kind of loan ('#DL' deposit loans). No form of this module writes it.
+CREATE TABLE SecurityOut (
+  SecurityOutId VARCHAR(40) PRIMARY KEY,
+  Dt DATE,
+  LocId VARCHAR(20),
+  AcParentId VARCHAR(40),
+  AcMastId VARCHAR(40),
+  OutModeId VARCHAR(40),
+  SecurityType VARCHAR(40)
+);
+-- Product groups and products of product loans (PLItAll: the products with their group's name;
+-- issue 9 uses them further).
+CREATE TABLE PLItemGrp (
+  ItMastId VARCHAR(40) PRIMARY KEY,
+  ItParentId VARCHAR(40),
+  CitCode VARCHAR(40),
+  ItName VARCHAR(100),
+  LocId VARCHAR(20),
+  EDT DATE
+);
+CREATE TABLE PLItMast (
+  ItMastId VARCHAR(40) PRIMARY KEY,
+  ItParentId VARCHAR(40),
+  CitCode VARCHAR(40),
+  ItName VARCHAR(100),
+  T INT NOT NULL DEFAULT 0,
+  LocId VARCHAR(20),
+  EDT DATE
+);
+CREATE VIEW PLItAll AS
+  SELECT i.ItMastId, i.ItParentId, i.T, i.ItName, i.CitCode, g.ItName AS PlItemGrpName, i.LocId, i.EDT
+  FROM PLItMast i LEFT JOIN PLItemGrp g ON g.ItMastId = i.ItParentId;
+-- Opening balance vouchers of loan accounts (Mid the menu item: #LNOP loans, #LNBROP borrowings)
+-- and their account rows (issue 12 uses them further).
+CREATE TABLE Billmast (
+  BillMastId VARCHAR(40) PRIMARY KEY,
+  Pfix VARCHAR(20),
+  Vcno INT NOT NULL DEFAULT 0,
+  Sfix VARCHAR(20),
+  Dt DATE,
+  LocId VARCHAR(20),
+  Mid VARCHAR(40),
+  TotDr DECIMAL(15,2) NOT NULL DEFAULT 0,
+  TotCr DECIMAL(15,2) NOT NULL DEFAULT 0,
+  UN VARCHAR(20),
+  UC VARCHAR(20)
+);
+CREATE TABLE BillOp (
+  BillOpId VARCHAR(40) PRIMARY KEY,
+  BillMastId VARCHAR(40) NOT NULL,
+  AcMastId VARCHAR(40),
+  AcSubId VARCHAR(40),
+  Amount DECIMAL(15,2) NOT NULL DEFAULT 0,
+  IntAmt DECIMAL(15,2) NOT NULL DEFAULT 0,
+  PIntAmt DECIMAL(15,2) NOT NULL DEFAULT 0,
+  ODAmt DECIMAL(15,2) NOT NULL DEFAULT 0,
+  KEY (BillMastId)
+);
+-- Renewed limits and drawing limits of cash-credit accounts (issues 9, 12 and 19 use them further).
+CREATE TABLE LimitCCLMast (
+  LimitCCLMastId VARCHAR(40) PRIMARY KEY,
+  Dt DATE,
+  RefNo VARCHAR(40),
+  AcMastId VARCHAR(40),
+  LocId VARCHAR(20)
+);
+CREATE TABLE DrawCCLMast (
+  DrawCCLMastId VARCHAR(40) PRIMARY KEY,
+  Dt DATE,
+  AcMastId VARCHAR(40),
+  LocId VARCHAR(20)
+);
+-- Loan usage items, by class (LnUsedClassCode: coded list '#LNUSEDCLASS'; issue 12 uses it further).
+CREATE TABLE LnUsedMast (
+  LnUsedMastId VARCHAR(40) PRIMARY KEY,
+  Name VARCHAR(100),
+  LnUsedClassCode VARCHAR(40),
+  LocId VARCHAR(20),
+  EDT DATE
+);
+-- Insurance of loan accounts, renewed on Dt up to MatDt (issue 15 uses it further).
+CREATE TABLE LnInsuMast (
+  LnInsuMastId VARCHAR(40) PRIMARY KEY,
+  AcMastId VARCHAR(40),
+  Dt DATE,
+  MatDt DATE,
+  PolicyNo VARCHAR(40),
+  Amount DECIMAL(15,2) NOT NULL DEFAULT 0,
+  LocId VARCHAR(20)
+);
+-- Repayment schedules (IsReShedule 1 for a re-schedule; issues 8 and 10 use it further).
+CREATE TABLE RPayMast (
+  RPayMastId VARCHAR(40) PRIMARY KEY,
+  AcParentId VARCHAR(40),
+  AcMastId VARCHAR(40),
+  Dt DATE,
+  LocId VARCHAR(20),
+  IsReShedule INT NOT NULL DEFAULT 0,
+  RPayAmt DECIMAL(15,2) NOT NULL DEFAULT 0,
+  FirstDt DATE
+);
+-- Additional sanctions of loan accounts (issue 10 uses it further).
+CREATE TABLE LnAddsancM (
+  LnAddsancMId VARCHAR(40) PRIMARY KEY,
+  AcMastId VARCHAR(40),
+  Dt DATE,
+  SancAmt DECIMAL(15,2) NOT NULL DEFAULT 0,
+  LocId VARCHAR(20)
+);
