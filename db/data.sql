@@ -212,3 +212,19 @@ INSERT INTO AcNoMast (AcMastId, LocId, SecId, NoMastId) VALUES
   ('LNJL', '#ALL', '#ALL', 'NOLOAN'), ('LNPL', '#ALL', '#ALL', 'NOLOAN'), ('LNSL', '#ALL', '#ALL', 'NOLOAN'),
   ('LNDL', '#ALL', '#ALL', 'NOLOAN'), ('LNCCL', '#ALL', '#ALL', 'NOLOAN'),
   ('LNBRTL', '#ALL', '#ALL', 'NOBORROWING'), ('LNBRCCL', '#ALL', '#ALL', 'NOBORROWING');
+
+-- Pay organisation and pay demand settings (issue 13)
+-- The lists of pay organisations and of pay demand settings; under the first, the lookup forms
+-- they open (no menu items of their own: the rows give them their rights).
+INSERT INTO MenuMast (MenuId, ParentMenuId, MenuName, FormID, Loader, EntityID, EntityID1, SortNo) VALUES
+  ('#PAYORGMAST', '#BLOAN', 'Pay Organisations', 'LoanUI.PayOrgMastDetail', 'loadlist', '#PAYORGMAST', '', 130),
+  ('#PAYSALDMDMAST', '#BLOAN', 'Pay Demand Settings', 'LoanUI.PaySalDmdMastDetail', 'loadlist', '#PAYSALDMDMAST', '', 131),
+  ('#BLNALLMAST', '#PAYORGMAST', 'List Entry', 'WinUI.AllmastDetail', NULL, '', '', 1),
+  ('#BLNPINMAST', '#PAYORGMAST', 'Pin Code', 'WinUI.PinMastDetail', NULL, '#PINMAST', '', 2),
+  ('#BLNPLACE', '#PAYORGMAST', 'Village', 'WinUI.PlaceDetail', NULL, '', '', 3);
+INSERT INTO UserRights (UserId, MenuId) VALUES
+  ('ADMIN', '#PAYORGMAST'), ('ADMIN', '#PAYSALDMDMAST'), ('ADMIN', '#BLNALLMAST'), ('ADMIN', '#BLNPINMAST'), ('ADMIN', '#BLNPLACE');
+-- Kinds of pay organisation.
+INSERT INTO Allmast (AllMastId, AllSuperId, Name, NameK, Pfix, SecId, NoId, SortNo) VALUES
+  ('#PAYORGTYPE1', '#PAYORGTYPE', 'GOVERNMENT', NULL, NULL, NULL, NULL, 1),
+  ('#PAYORGTYPE2', '#PAYORGTYPE', 'PRIVATE', NULL, NULL, NULL, NULL, 2);

@@ -528,6 +528,7 @@ namespace LoanUI
                         paraCondiString = paraCondiString + " AND LnVerifyMast.LocId ='" + cmbLocID.Value + "'";
                         break;
                     case ("#JLSECOUT"):
+                    case ("#JLNAU"):
                     case ("#PLSECOUT"):
                     case ("#DLSECOUT"):
                         paraCondiString = paraCondiString + " AND SecurityOUt.LocId ='" + cmbLocID.Value + "'";
@@ -539,6 +540,7 @@ namespace LoanUI
                          paraCondiString = paraCondiString + " AND PlItAll.Locid ='" + cmbLocID.Value + "'";
                         break;
                     case ("#LNOP"):
+                    case ("#LNBROP"):
                         paraCondiString = paraCondiString + " AND Billmast.LocId ='" + cmbLocID.Value + "'";
                         break;
                     case ("#LNRENEWAL"):
@@ -578,7 +580,7 @@ namespace LoanUI
                 string tempDateStr = Common.Utility.CleanDate(dateTimeDt.Value.ToString());
                 if (fieldName.ToUpper() == "EDT")
                 {
-                    paraCondiString = paraCondiString + " AND " + tableName + ".EDT >='" + Convert.ToDateTime(tempDateStr) + "'";
+                    paraCondiString = paraCondiString + " AND " + tableName + ".EDT >='" + tempDateStr + "'";
                 }
                 else
                 {

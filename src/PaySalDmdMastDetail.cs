@@ -664,7 +664,7 @@ PaySalDmdMast paySalDmdMast = new PaySalDmdMast();
             //
             // Recipt adjustment order =0 is not allowed
             //
-            rows = paySalDmdMastDS.Tables["PaySalDmdDet"].Select("RcptAdjOrder = 0");
+            rows = paySalDmdMastDS.Tables["PaySalDmdDet"].Select("ISNULL(RcptAdjOrder, 0) = 0");
             if (rows.Length > 0)
             {
                 WinUIHelper.msgbox("Invalid Rcpt.Adjustment Order Settings" + "\r\n" +
@@ -696,7 +696,7 @@ PaySalDmdMast paySalDmdMast = new PaySalDmdMast();
             //
             // Print order =0 is not allowed
             //
-            rows = paySalDmdMastDS.Tables["PaySalDmdDet"].Select("PrintOrder = 0");
+            rows = paySalDmdMastDS.Tables["PaySalDmdDet"].Select("ISNULL(PrintOrder, 0) = 0");
             if (rows.Length > 0)
             {
                 WinUIHelper.msgbox("Invalid Print Order Settings" + "\r\n" +
@@ -936,6 +936,7 @@ PaySalDmdMast paySalDmdMast = new PaySalDmdMast();
 
                 orgMastDetail.showDialogPermitted();
                 subOrgNo1.fillCombo(orgMastDetail.displayID);
+                fillOrgAddress();
 
             }
         }
@@ -960,9 +961,9 @@ PaySalDmdMast paySalDmdMast = new PaySalDmdMast();
                     allmastDetail.entityID = "#AQ347";
                     allmastDetail.Text = "Pay Demand Report Column Master";
                     allmastDetail.showDialogPermitted();
-                    // The form is refreshed after the report column master closes, so that new
-                    // columns reach the grid combo.
-                    refresh();
+                    // The combos are built again after the report column master closes, so that
+                    // new columns reach the grid combo.
+                    buildCombo();
                     break;
             }
         }

@@ -18,7 +18,7 @@ namespace WinUI.Admin_Controls
             get { return comboValue; }
             set
             {
-                if (!loaded) fillCombo(null);
+                if (!loaded && searchTable != null) fillCombo(null);
                 comboValue = value;
             }
         }
