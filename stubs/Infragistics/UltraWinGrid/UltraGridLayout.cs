@@ -137,14 +137,24 @@ namespace Infragistics.Win.UltraWinGrid
         {
             get
             {
-                if (index == 0 && Count == 0) Add(new UltraGridBand("Band 0", -1));
+                if (index == 0 && Count == 0) Add(placeholder = new UltraGridBand("Band 0", -1));
                 return base[index];
             }
         }
 
+        // A band the designer adds takes the place of the one made early on demand.
+        private UltraGridBand placeholder;
+
         protected override void InsertItem(int index, UltraGridBand item)
         {
             item.owner = layout;
+            if (item == placeholder) { base.InsertItem(index, item); return; }
+            if (placeholder != null && Count == 1 && base[0] == placeholder && placeholder.Columns.Count == 0)
+            {
+                RemoveAt(0);
+                index = 0;
+            }
+            placeholder = null;
             base.InsertItem(index, item);
         }
     }
