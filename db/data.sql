@@ -212,3 +212,21 @@ INSERT INTO AcNoMast (AcMastId, LocId, SecId, NoMastId) VALUES
   ('LNJL', '#ALL', '#ALL', 'NOLOAN'), ('LNPL', '#ALL', '#ALL', 'NOLOAN'), ('LNSL', '#ALL', '#ALL', 'NOLOAN'),
   ('LNDL', '#ALL', '#ALL', 'NOLOAN'), ('LNCCL', '#ALL', '#ALL', 'NOLOAN'),
   ('LNBRTL', '#ALL', '#ALL', 'NOBORROWING'), ('LNBRCCL', '#ALL', '#ALL', 'NOBORROWING');
+
+-- Loan account master (issue 8): the loan parameters of the heads; the menu rows of the loan
+-- accounts (list by head), a new loan account and the borrowings; the customer master they open.
+INSERT INTO LoanAct (AcMastId, IntRate, PIntRate, RIntRate, IntType, LnTermType, LnPriorityType, IsMultiRepay, IntwlPrd, IntwlPrdtype, RpayDate,
+    IsDiscreationInterest, AllowZeroIntRate, NpaLnCode, LnSourceId) VALUES
+  ('LNJL', 9.5, 2, 0, 1, 0, 1, 0, 12, 1, NULL, 1, 0, 'STD', '#LNSRC1'),
+  ('LNPL', 12, 2, 0, 0, 1, 1, 0, 24, 1, NULL, 1, 0, 'STD', '#LNSRC1'),
+  ('LNSL', 13, 2, 0, 0, 1, 1, 1, 0, 1, NULL, 0, 0, 'STD', '#LNSRC1'),
+  ('LNDL', 10, 0, 0, 1, 0, 1, 0, 0, 2, '2027-03-31', 0, 1, 'STD', '#LNSRC1'),
+  ('LNCCL', 11, 2, 0, 1, 0, 1, 0, 12, 1, NULL, 1, 0, 'STD', '#LNSRC2'),
+  ('LNBRTL', 8, 1, 0, 0, 2, 1, 0, 60, 1, NULL, 0, 0, NULL, NULL),
+  ('LNBRCCL', 9, 1, 0, 1, 0, 1, 0, 12, 1, NULL, 0, 0, NULL, NULL);
+INSERT INTO MenuMast (MenuId, ParentMenuId, MenuName, FormID, Loader, EntityID, SortNo) VALUES
+  ('#BLNLOANMAST', '#BLOAN', 'Loan accounts', 'LoanUI.LoanMastDetail', 'loadlist', '', 10),
+  ('#BLNLOANMASTNEW', '#BLOAN', 'Loan account entry', 'LoanUI.LoanMastDetail', 'loadMe', '', 11),
+  ('#BLNBRLOAN', '#BLOAN', 'Borrowings', 'LoanUI.LoanMastDetail', 'loadMe', '#BRLOAN', 12),
+  ('#BLNPARTY', '#BLNLOANMAST', 'Customers', 'ShareUI.PartyDetail', NULL, '', 1);
+INSERT INTO UserRights (UserId, MenuId) VALUES ('ADMIN', '#BLNLOANMAST'), ('ADMIN', '#BLNLOANMASTNEW'), ('ADMIN', '#BLNBRLOAN'), ('ADMIN', '#BLNPARTY');

@@ -260,3 +260,151 @@ CREATE TABLE PrdSlabTrDet (
   FromVal DECIMAL(15,2) NOT NULL DEFAULT 0,
   ToVal DECIMAL(15,2) NOT NULL DEFAULT 0
 );
+
+-- Loan account master (issue 8): loan parameters of the heads, loan accounts (AcMast rows with
+-- AcExtra, Loan and AcNote, one each), their securities and details (linked by AcMastId), the
+-- repayment terms the master keeps (RPayMast row with FactAcmastId = the account; a cash credit's
+-- in LimitCCLDet), customers' pictures, and the view of loan accounts.
+CREATE TABLE LoanAct (
+  AcMastId VARCHAR(40) PRIMARY KEY,
+  IntRate DECIMAL(7,3) NOT NULL DEFAULT 0,
+  PIntRate DECIMAL(7,3) NOT NULL DEFAULT 0,
+  RIntRate DECIMAL(7,3) NOT NULL DEFAULT 0,
+  IntType INT NOT NULL DEFAULT 0,
+  LnTermType INT NOT NULL DEFAULT 0,
+  LnPriorityType INT NOT NULL DEFAULT 0,
+  IsMultiRepay INT NOT NULL DEFAULT 0,
+  RpayType INT NOT NULL DEFAULT 0,
+  IntwlPrd INT NOT NULL DEFAULT 0,
+  IntwlPrdtype INT NOT NULL DEFAULT 1,
+  RpayDate DATE,
+  IntToPr INT NOT NULL DEFAULT 0,
+  IsPledgeSalary INT NOT NULL DEFAULT 0,
+  IsDiscreationInterest INT NOT NULL DEFAULT 0,
+  AllowZeroIntRate INT NOT NULL DEFAULT 0,
+  AllowNormalInt INT NOT NULL DEFAULT 1,
+  AllowPenalInt INT NOT NULL DEFAULT 1,
+  IsAgriCulture INT NOT NULL DEFAULT 0,
+  NpaLnCode VARCHAR(20),
+  PaySalDmdMastID VARCHAR(40),
+  LnSourceId VARCHAR(40)
+);
+CREATE TABLE AcExtra (
+  AcMastId VARCHAR(40) PRIMARY KEY,
+  OperateType INT NOT NULL DEFAULT 0,
+  OperatePartyId VARCHAR(40),
+  OperateNos INT NOT NULL DEFAULT 0,
+  InstAmt DECIMAL(15,2) NOT NULL DEFAULT 0,
+  PartyMemId VARCHAR(40),
+  CollectorAcId VARCHAR(40),
+  CollectorSubId VARCHAR(40),
+  IgnorePayD INT NOT NULL DEFAULT 0,
+  ReferPartyId VARCHAR(40)
+);
+CREATE TABLE Loan (
+  AcMastId VARCHAR(40) PRIMARY KEY,
+  LnTermType INT NOT NULL DEFAULT 0,
+  SancDt DATE,
+  IsAgriCulture INT NOT NULL DEFAULT 0,
+  IsJointAc INT NOT NULL DEFAULT 0,
+  IntToPr INT NOT NULL DEFAULT 0,
+  LnPurpId VARCHAR(40),
+  LnPurpDesc VARCHAR(200),
+  LnPriorityType INT NOT NULL DEFAULT 0,
+  Dt DATE,
+  BmrDt DATE,
+  BmrNo VARCHAR(40),
+  AcHdIntRate DECIMAL(7,3) NOT NULL DEFAULT 0,
+  DiscriIntRate DECIMAL(7,3) NOT NULL DEFAULT 0,
+  DiscrReason VARCHAR(200),
+  IntRate DECIMAL(7,3) NOT NULL DEFAULT 0,
+  PIntRate DECIMAL(7,3) NOT NULL DEFAULT 0,
+  RIntRate DECIMAL(7,3) NOT NULL DEFAULT 0,
+  SancAmt DECIMAL(15,2) NOT NULL DEFAULT 0,
+  IsMultiRepay INT NOT NULL DEFAULT 0,
+  IntType INT NOT NULL DEFAULT 0,
+  SecurityType INT NOT NULL DEFAULT 0,
+  LoanType INT NOT NULL DEFAULT 0,
+  TotBags INT NOT NULL DEFAULT 0,
+  DPNNo VARCHAR(40),
+  LnSourceId VARCHAR(40),
+  NpALnCode VARCHAR(20),
+  NpaExRisId VARCHAR(40),
+  NpaExAmt DECIMAL(15,2) NOT NULL DEFAULT 0,
+  PayDmdInt DECIMAL(15,2) NOT NULL DEFAULT 0,
+  PayDmdPR DECIMAL(15,2) NOT NULL DEFAULT 0
+);
+CREATE TABLE AcNote (AcMastId VARCHAR(40) PRIMARY KEY, Note TEXT);
+CREATE TABLE PledgeSalary (AcMastId VARCHAR(40) PRIMARY KEY, PaySalDmdMastID VARCHAR(40));
+CREATE TABLE Nominee (NomineeId VARCHAR(40) PRIMARY KEY, AcMastId VARCHAR(40) NOT NULL, Name VARCHAR(100), NominationDt DATE, KEY (AcMastId));
+CREATE TABLE AcMem (AcMemId VARCHAR(40) PRIMARY KEY, AcMastId VARCHAR(40) NOT NULL, PartyMastId VARCHAR(40), KEY (AcMastId));
+CREATE TABLE Surity (SurityId VARCHAR(40) PRIMARY KEY, AcMastId VARCHAR(40) NOT NULL, AcHeadId VARCHAR(40), AcSubId VARCHAR(40), PartyMastId VARCHAR(40), KEY (AcMastId));
+CREATE TABLE PledgeLN (PledgeLNId VARCHAR(40) PRIMARY KEY, AcMastId VARCHAR(40) NOT NULL, LnAcHeadId VARCHAR(40), LnAcSubId VARCHAR(40), KEY (AcMastId));
+CREATE TABLE PledgeGold (
+  PledgeGoldId VARCHAR(40) PRIMARY KEY, AcMastId VARCHAR(40) NOT NULL, GoldDesc VARCHAR(200), GoldDescK VARCHAR(200),
+  GrossWt DECIMAL(12,3) NOT NULL DEFAULT 0, NetWt DECIMAL(12,3) NOT NULL DEFAULT 0, PuritWt DECIMAL(12,3) NOT NULL DEFAULT 0,
+  Amount DECIMAL(15,2) NOT NULL DEFAULT 0, KEY (AcMastId)
+);
+CREATE TABLE PledgeDp (PledgeDPId VARCHAR(40) PRIMARY KEY, AcMastId VARCHAR(40) NOT NULL, DpAcHeadId VARCHAR(40), DpAcSubId VARCHAR(40), Remark VARCHAR(200), ReleaseDt DATE, KEY (AcMastId));
+CREATE TABLE PledgeOthr (PledgeOthrId VARCHAR(40) PRIMARY KEY, AcMastId VARCHAR(40) NOT NULL, PledgeType INT NOT NULL DEFAULT 0, KEY (AcMastId));
+CREATE TABLE PledgeVl (PledgeVlId VARCHAR(40) PRIMARY KEY, AcMastId VARCHAR(40) NOT NULL, VehicleNo VARCHAR(40), KEY (AcMastId));
+CREATE TABLE PledgePL (PledgePLId VARCHAR(40) PRIMARY KEY, AcMastId VARCHAR(40) NOT NULL, ItMastId VARCHAR(40), ConsABillMID VARCHAR(40), KEY (AcMastId));
+CREATE TABLE PledgeLand (PledgeLandId VARCHAR(40) PRIMARY KEY, AcMastId VARCHAR(40) NOT NULL, PartyMastId VARCHAR(40), SarveNo VARCHAR(40), KEY (AcMastId));
+CREATE TABLE PledgeCrop (PledgeCropId VARCHAR(40) PRIMARY KEY, AcMastId VARCHAR(40) NOT NULL, LnUsedMastID VARCHAR(40), KEY (AcMastId));
+CREATE TABLE DispMast (DispMastId VARCHAR(40) PRIMARY KEY, AcMastId VARCHAR(40) NOT NULL, Dt DATE, Amount DECIMAL(15,2) NOT NULL DEFAULT 0, KEY (AcMastId));
+CREATE TABLE DrawCCLDet (DrawCCLDetId VARCHAR(40) PRIMARY KEY, AcMastId VARCHAR(40) NOT NULL, EffectDt DATE, Amount DECIMAL(15,2) NOT NULL DEFAULT 0, KEY (AcMastId));
+CREATE TABLE LimitCCLDet (
+  LimitCCLDetId VARCHAR(40) PRIMARY KEY, AcMastId VARCHAR(40) NOT NULL, EffectDt DATE, Amount DECIMAL(15,2) NOT NULL DEFAULT 0,
+  DueDt DATE, IntwlPrd INT NOT NULL DEFAULT 0, IntwlPrdtype INT, KEY (AcMastId)
+);
+-- Repayment schedules (their form is RPayDetail): a master per schedule of an account, its instalments in RPayDet.
+CREATE TABLE RPayMast (
+  RPayMastId VARCHAR(40) PRIMARY KEY,
+  AcParentId VARCHAR(40),
+  AcMastId VARCHAR(40) NOT NULL,
+  SecId VARCHAR(20),
+  LocId VARCHAR(20),
+  Mid VARCHAR(40),
+  Dt DATE,
+  FirstDt DATE,
+  EndDt DATE,
+  IntFromDt DATE,
+  IntToDt DATE,
+  IsReShedule INT NOT NULL DEFAULT 0,
+  IsRenewal INT NOT NULL DEFAULT 0,
+  IsReSheduleEOM INT NOT NULL DEFAULT 0,
+  LnAddsancMId VARCHAR(40),
+  RpayType INT NOT NULL DEFAULT 0,
+  RPayAmt DECIMAL(15,2) NOT NULL DEFAULT 0,
+  FirstAmt DECIMAL(15,2) NOT NULL DEFAULT 0,
+  IntwlAmt DECIMAL(15,2) NOT NULL DEFAULT 0,
+  IntwlPrd INT NOT NULL DEFAULT 0,
+  IntwlPrdtype INT,
+  NoOfInstment INT NOT NULL DEFAULT 0,
+  IntRate DECIMAL(7,3) NOT NULL DEFAULT 0,
+  CalcEmiAmt DECIMAL(15,2) NOT NULL DEFAULT 0,
+  EmiAmt DECIMAL(15,2) NOT NULL DEFAULT 0,
+  IntAmount DECIMAL(15,2) NOT NULL DEFAULT 0,
+  RHLPrdM INT NOT NULL DEFAULT 0,
+  FactAcmastId VARCHAR(40),
+  KEY (AcMastId)
+);
+CREATE TABLE RPayDet (
+  RPayDetId VARCHAR(40) PRIMARY KEY,
+  RPayMastId VARCHAR(40) NOT NULL,
+  Dt DATE,
+  Amount DECIMAL(15,2) NOT NULL DEFAULT 0,
+  IntAmt DECIMAL(15,2) NOT NULL DEFAULT 0,
+  EmiAmt DECIMAL(15,2) NOT NULL DEFAULT 0,
+  IsReShedule INT NOT NULL DEFAULT 0,
+  KEY (RPayMastId)
+);
+CREATE TABLE PartyPhoto (PartyMastId VARCHAR(40) PRIMARY KEY, Photo LONGBLOB, Sign LONGBLOB);
+-- Loan and borrowing accounts with their head, customer and sanction.
+CREATE VIEW LoanViewAll AS
+  SELECT a.AcMastId, a.AcParentId, h.AcSuperId, h.AcActId, h.Name AS AcParentName, a.Account, a.Pfix, a.VcNo, a.Sfix,
+    COALESCE(p.Name, a.Name) AS Name, a.PartyMastId, p.MemId, a.LocId, a.SecId, a.AcOpenDt, a.IsClosed, a.T,
+    l.SancDt, l.SancAmt, l.IntRate, l.PIntRate, l.IntType, l.IsMultiRepay, l.SecurityType, l.LoanType
+  FROM AcMast a JOIN AcMast h ON h.AcMastId = a.AcParentId JOIN Loan l ON l.AcMastId = a.AcMastId
+    LEFT JOIN PartyMast p ON p.PartyMastId = a.PartyMastId
+  WHERE a.Type = 3;

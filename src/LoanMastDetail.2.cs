@@ -141,6 +141,8 @@ namespace LoanUI
 
         void refreshAccountNo()
         {
+            if (entry == EntryEnum.Add)
+                txtAccount.Text = Loan.LoanMast.getAccountNo(txtPfix.Text, txtVcNo.Text, txtSfix.Text);
         }
 
 

@@ -68,14 +68,17 @@ namespace LoanUI
 				frm.mid = objMenuMast.getMenuItemIdByFormID(frm.GetType().ToString());
 				frm.objParentAcOpenDt=dtAcopnDt.Value;
 				frm.showDialogPermitted();
-				partyNo1.fillCombo(frm.displayID);
-				fillAddress(partyNo1.searchedValue);
+				if (!string.IsNullOrEmpty(frm.displayID))
+				{
+					partyNo1.fillCombo(frm.displayID);
+					fillAddress(partyNo1.searchedValue);
+				}
 			}
 		}
 
 		private void buttonModifyParty_Click(object sender, System.EventArgs e)
 		{
-			if(entry == EntryEnum.Modify)
+			if(entry == EntryEnum.View)
 			{
 				if(partyNo1.searchedValue != null && partyNo1.searchedValue != string.Empty)
 				{

@@ -12,6 +12,7 @@ using DevExpress.XtraReports.UI;
 using BusinessRules;
 using Common;
 using Common.Model;
+using Account = BusinessRules.Account;
 using Loan;
 using Loan.DS;
 using Loan.Model;

@@ -4,7 +4,7 @@ using Common;
 namespace Share
 {
     /// <summary>Customers (table PartyMast).</summary>
-    public class PartyMast
+    public partial class PartyMast
     {
         /// <summary>The customers meeting the form's condition (Name, MemHdId, MemId, ...).</summary>
         public DataSet getPartyMastListByCondi(string condition)

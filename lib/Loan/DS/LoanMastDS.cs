@@ -1,0 +1,55 @@
+using System;
+using System.Data;
+
+namespace Loan.DS
+{
+    /// <summary>
+    /// A loan account: its AcMast row (table "Acmast"), AcExtra, Loan and note rows (keyed by the
+    /// account, so a blank account gets one row in each), and the tables of its securities, details
+    /// and repayment terms (keyed by their own id, linked by AcMastId). Columns as the forms name
+    /// them; the database tables have the same names. Type suffix: i int, m decimal, d date.
+    /// </summary>
+    public class LoanMastDS : DataSet
+    {
+        public LoanMastDS()
+        {
+            DataSetName = "LoanMastDS";
+            add("Acmast", "AcMastId", "AcParentId", "Type:i", "Account", "Pfix", "VcNo:i", "Sfix", "LocId", "SecId", "PartyMastId", "AcOpenDt:d",
+                "IsClosed:i", "T:i", "IsFromCenter:i", "Eccno", "Contactperson", "RefAcMastId", "Mid");
+            add("AcExtra", "AcMastId", "OperateType:i", "OperatePartyId", "OperateNos:i", "InstAmt:m", "PartyMemId", "CollectorAcId",
+                "CollectorSubId", "IgnorePayD:i", "ReferPartyId");
+            add("Loan", "AcMastId", "LnTermType:i", "SancDt:d", "IsAgriCulture:i", "IsJointAc:i", "IntToPr:i", "LnPurpId", "LnPurpDesc",
+                "LnPriorityType:i", "Dt:d", "BmrDt:d", "BmrNo", "AcHdIntRate:m", "DiscriIntRate:m", "DiscrReason", "IntRate:m", "PIntRate:m",
+                "RIntRate:m", "SancAmt:m", "IsMultiRepay:i", "IntType:i", "SecurityType:i", "LoanType:i", "TotBags:i", "DPNNo", "LnSourceId",
+                "NpALnCode", "NpaExRisId", "NpaExAmt:m", "PayDmdInt:m", "PayDmdPR:m");
+            add("AcNote", "AcMastId", "Note");
+            add("PledgeSalary", "AcMastId", "PaySalDmdMastID");
+            add("Nominee", "NomineeId", "AcMastId", "Name", "NominationDt:d");
+            add("AcMem", "AcMemId", "AcMastId", "PartyMastId");
+            add("Surity", "SurityId", "AcMastId", "AcHeadId", "AcSubId", "PartyMastId");
+            add("PledgeLN", "PledgeLNId", "AcMastId", "LnAcHeadId", "LnAcSubId");
+            add("PledgeGold", "PledgeGoldId", "AcMastId", "GoldDesc", "GoldDescK", "GrossWt:m", "NetWt:m", "PuritWt:m", "Amount:m");
+            add("PledgeDp", "PledgeDPId", "AcMastId", "DpAcHeadId", "DpAcSubId", "Remark", "ReleaseDt:d");
+            add("PledgeOthr", "PledgeOthrId", "AcMastId", "PledgeType:i");
+            add("PledgeVl", "PledgeVlId", "AcMastId", "VehicleNo");
+            add("PledgePL", "PledgePLId", "AcMastId", "ItMastId", "ConsABillMID");
+            add("PledgeLand", "PledgeLandId", "AcMastId", "PartyMastId", "SarveNo");
+            add("PledgeCrop", "PledgeCropId", "AcMastId", "LnUsedMastID");
+            add("DispMast", "DispMastId", "AcMastId", "Dt:d", "Amount:m");
+            add("DrawCCLDet", "DrawCCLDetId", "AcMastId", "EffectDt:d", "Amount:m");
+            add("LimitCCLDet", "LimitCCLDetId", "AcMastId", "EffectDt:d", "Amount:m", "DueDt:d", "IntwlPrd:i", "IntwlPrdtype:i");
+            add("RPayMast", "RPayMastId", "AcMastId", "AcParentId", "FactAcmastId", "Dt:d", "FirstDt:d", "RPayAmt:m", "IntwlPrd:i", "IntwlPrdtype:i");
+        }
+
+        private void add(string name, params string[] columns)
+        {
+            DataTable table = Tables.Add(name);
+            foreach (string column in columns)
+            {
+                string[] parts = column.Split(':');
+                Type type = parts.Length == 1 ? typeof(string) : parts[1] == "i" ? typeof(int) : parts[1] == "m" ? typeof(decimal) : typeof(DateTime);
+                table.Columns.Add(parts[0], type);
+            }
+        }
+    }
+}
