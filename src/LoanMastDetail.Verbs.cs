@@ -381,9 +381,9 @@ namespace LoanUI
             drLoan["NpaExAmt"] = currencyNpaExAmt.Value;
             drLoan["PayDmdInt"] = currencyPayDmdInt.Value;
             drLoan["PayDmdPR"] = currencyPayDmdPR.Value;
-            setRepayTerms(drAccMast, drLoan);
             this.BindingContext[loanMastDS].EndCurrentEdit();
             if (!plValidate()) return;
+            setRepayTerms(drAccMast, drLoan);
 
             setData();
             bool isSaved = false;
@@ -419,10 +419,6 @@ namespace LoanUI
                                 add();
                                 return;
                             }
-                        }
-                        else
-                        {
-                            WinUIHelper.msgbox(txtErrorDatas.Text);
                         }
                     }
                     else
