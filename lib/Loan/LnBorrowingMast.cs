@@ -1,6 +1,3 @@
-using System;
-using System.Data;
-using Common;
 using Loan.Model;
 
 namespace Loan

@@ -114,7 +114,6 @@ namespace Loan
         {
             DataRow ac = ds.Tables["Acmast"].Rows[0];
             ac["Type"] = 3;
-            if (ac.IsNull("LocId")) ac["LocId"] = locId;
             if (Convert.ToInt32(ac["VcNo"]) == 0)
                 ac["VcNo"] = Convert.ToInt32(Db.getScalar("SELECT COALESCE(MAX(VcNo), 0) + 1 FROM AcMast WHERE AcParentId = @p0 AND COALESCE(Pfix, '') = @p1",
                     ac["AcParentId"], ac["Pfix"].ToString()));

@@ -193,6 +193,10 @@ namespace LoanUI.Tests
             {
                 LoanMastDetail f;
                 using (Start.Answer()) f = OpenNew(mdi);
+                C<PartyNo>(f, "partyNo1").partyNoValue = "L01-00000002";
+                using (Start.Handle(dialog => dialog.Close()))
+                    On(f, "buttonNewParty_Click");
+                Assert.Equal("L01-00000002", C<PartyNo>(f, "partyNo1").searchedValue);
                 using (Start.Handle(dialog =>
                 {
                     dialog.Controls.Find("txtName", true)[0].Text = "SAVITRI NEW";
