@@ -357,47 +357,17 @@ CREATE TABLE LimitCCLDet (
   LimitCCLDetId VARCHAR(40) PRIMARY KEY, AcMastId VARCHAR(40) NOT NULL, EffectDt DATE, Amount DECIMAL(15,2) NOT NULL DEFAULT 0,
   DueDt DATE, IntwlPrd INT NOT NULL DEFAULT 0, IntwlPrdtype INT, KEY (AcMastId)
 );
--- Repayment schedules (their form is RPayDetail): a master per schedule of an account, its instalments in RPayDet.
-CREATE TABLE RPayMast (
-  RPayMastId VARCHAR(40) PRIMARY KEY,
-  AcParentId VARCHAR(40),
-  AcMastId VARCHAR(40) NOT NULL,
-  SecId VARCHAR(20),
-  LocId VARCHAR(20),
-  Mid VARCHAR(40),
-  Dt DATE,
-  FirstDt DATE,
-  EndDt DATE,
-  IntFromDt DATE,
-  IntToDt DATE,
-  IsReShedule INT NOT NULL DEFAULT 0,
-  IsRenewal INT NOT NULL DEFAULT 0,
-  IsReSheduleEOM INT NOT NULL DEFAULT 0,
-  LnAddsancMId VARCHAR(40),
-  RpayType INT NOT NULL DEFAULT 0,
-  RPayAmt DECIMAL(15,2) NOT NULL DEFAULT 0,
-  FirstAmt DECIMAL(15,2) NOT NULL DEFAULT 0,
-  IntwlAmt DECIMAL(15,2) NOT NULL DEFAULT 0,
-  IntwlPrd INT NOT NULL DEFAULT 0,
-  IntwlPrdtype INT,
-  NoOfInstment INT NOT NULL DEFAULT 0,
-  IntRate DECIMAL(7,3) NOT NULL DEFAULT 0,
-  CalcEmiAmt DECIMAL(15,2) NOT NULL DEFAULT 0,
-  EmiAmt DECIMAL(15,2) NOT NULL DEFAULT 0,
-  IntAmount DECIMAL(15,2) NOT NULL DEFAULT 0,
-  RHLPrdM INT NOT NULL DEFAULT 0,
-  FactAcmastId VARCHAR(40),
-  KEY (AcMastId)
+-- Repayment schedules: the pay demand section creates RPayMast (here too when it is absent); the
+-- master keeps an account's single repayment in the row whose FactAcmastId is the account.
+CREATE TABLE IF NOT EXISTS RPayMast (
+  RPayMastId VARCHAR(40) PRIMARY KEY, AcParentId VARCHAR(40), AcMastId VARCHAR(40), Dt DATE,
+  RPayAmt DECIMAL(15,2) NOT NULL DEFAULT 0, FirstDt DATE
 );
+ALTER TABLE RPayMast ADD COLUMN IF NOT EXISTS IntwlPrd INT NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS IntwlPrdtype INT,
+  ADD COLUMN IF NOT EXISTS FactAcmastId VARCHAR(40);
+-- The instalments of a schedule (RepayMast.getRepayAmount sums them).
 CREATE TABLE RPayDet (
-  RPayDetId VARCHAR(40) PRIMARY KEY,
-  RPayMastId VARCHAR(40) NOT NULL,
-  Dt DATE,
-  Amount DECIMAL(15,2) NOT NULL DEFAULT 0,
-  IntAmt DECIMAL(15,2) NOT NULL DEFAULT 0,
-  EmiAmt DECIMAL(15,2) NOT NULL DEFAULT 0,
-  IsReShedule INT NOT NULL DEFAULT 0,
-  KEY (RPayMastId)
+  RPayDetId VARCHAR(40) PRIMARY KEY, RPayMastId VARCHAR(40) NOT NULL, Dt DATE, Amount DECIMAL(15,2) NOT NULL DEFAULT 0, KEY (RPayMastId)
 );
 CREATE TABLE PartyPhoto (PartyMastId VARCHAR(40) PRIMARY KEY, Photo LONGBLOB, Sign LONGBLOB);
 -- Loan and borrowing accounts with their head, customer and sanction.
