@@ -603,3 +603,9 @@ CREATE VIEW LoanViewAll AS
   FROM AcMast a JOIN AcMast h ON h.AcMastId = a.AcParentId JOIN Loan l ON l.AcMastId = a.AcMastId
     LEFT JOIN PartyMast p ON p.PartyMastId = a.PartyMastId
   WHERE a.Type = 3;
+
+-- Miscellaneous loan reports and the address reports (issue 15)
+-- The postings of sub-accounts (AcMastId the head, AcSubId the account), which the report forms'
+-- date conditions name (AcSubSum.Dt); a balance is SUM(Cr - Dr).
+CREATE VIEW IF NOT EXISTS AcSubSum AS
+  SELECT LedgerId, BillMastId, Dt, LocId, SecId, AcMastId, AcSubId, Dr, Cr FROM Ledger WHERE AcSubId IS NOT NULL;
