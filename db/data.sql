@@ -254,3 +254,18 @@ INSERT INTO MenuMast (MenuId, ParentMenuId, MenuName, FormID, Loader, EntityID, 
   ('#BLNBRLOAN', '#BLOAN', 'Borrowings', 'LoanUI.LoanMastDetail', 'loadMe', '#BRLOAN', 12),
   ('#BLNPARTY', '#BLNLOANMAST', 'Customers', 'ShareUI.PartyDetail', NULL, '', 1);
 INSERT INTO UserRights (UserId, MenuId) VALUES ('ADMIN', '#BLNLOANMAST'), ('ADMIN', '#BLNLOANMASTNEW'), ('ADMIN', '#BLNBRLOAN'), ('ADMIN', '#BLNPARTY');
+
+-- Miscellaneous loan reports and the address reports (issue 15)
+-- The query form and its reports (ReportId: the report the form builds).
+INSERT INTO MenuMast (MenuId, ParentMenuId, MenuName, FormID, Loader, EntityID, EntityID1, ReportId, SortNo) VALUES
+  ('#BLNMISCQUERY', '#BLOAN', 'Miscellaneous Loan Reports', 'LoanUI.Query.LnQuery', 'loadMe', '', '', NULL, 90),
+  ('#BLNQADDR', '#BLNMISCQUERY', 'Loan Address List', NULL, NULL, '', '', '#BLNADDRID', 1),
+  ('#BLNQADD1', '#BLNMISCQUERY', 'Loan Address List 1', NULL, NULL, '', '', '#BLNADD1RID', 2),
+  ('#BLNQRPAY', '#BLNMISCQUERY', 'Repayment Schedule List', NULL, NULL, '', '', '#BLNMISCRP1RID', 3),
+  ('#BLNQINSU', '#BLNMISCQUERY', 'Insurance Due List', NULL, NULL, '', '', '#BLNMISCRP2RID', 4),
+  ('#BLNQOMC', '#BLNMISCQUERY', 'Opening Master Checking List', NULL, NULL, '', '', '#OMC', 5),
+  ('#BLNQLSBAC', '#BLNMISCQUERY', 'Sanction and Balance List', NULL, NULL, '', '', '#LSBAC', 6),
+  ('#BLNQLNMAST', '#BLNMISCQUERY', 'Loan Master List', NULL, NULL, '', '', '#BLNMISCRP7RID', 7),
+  ('#BLNQSECU', '#BLNMISCQUERY', 'Pending Security Items', NULL, NULL, '', '', '#BH11RID', 8);
+INSERT INTO UserRights (UserId, MenuId) VALUES ('ADMIN', '#BLNMISCQUERY'), ('ADMIN', '#BLNQADDR'), ('ADMIN', '#BLNQADD1'), ('ADMIN', '#BLNQRPAY'),
+  ('ADMIN', '#BLNQINSU'), ('ADMIN', '#BLNQOMC'), ('ADMIN', '#BLNQLSBAC'), ('ADMIN', '#BLNQLNMAST'), ('ADMIN', '#BLNQSECU');

@@ -139,7 +139,9 @@ namespace LoanUI.Query
 
             cmbSancOperator.ValueMember = "OperatorSymbol";
             cmbSancOperator.DisplayMember = "OperatorName";
-            cmbSancOperator.DataSource = cbussness.getNumericOperator(); 
+            ds = cbussness.getNumericOperator();
+            WinUIHelper.AddComboItems(ds, "#RANGE", "RANGE");
+            cmbSancOperator.DataSource = WinUIHelper.addComboItemAll(ds);
             cmbSancOperator.Value = null;
             cmbSancOperator.Value = "<>";
             cmbSancOperator.DisplayLayout.Bands[0].Columns["GQOperatorId"].Hidden = true;
@@ -211,8 +213,8 @@ namespace LoanUI.Query
                 
                 strLocID  = cmbLocId.Value.ToString();
                 strSecID  = "#ALL";
-                strFromDt = Utility.CleanDate(dateFromDt.Value.ToString());
-                strToDt   = Utility.CleanDate(dateToDt.Value.ToString());
+                strFromDt = Utility.CleanDate(dateFromDt.Value);
+                strToDt   = Utility.CleanDate(dateToDt.Value);
 
                 generatGeneralConditions();
                 generateBalCondition();
@@ -347,13 +349,13 @@ namespace LoanUI.Query
                         CrystalHelper.writeXmlSchema(outputDS, "LNInsueDueList.xml");
                         break;
                     case "#OMC":
-                        strDtCondiString = strDtCondiString.Replace("ACSUBSUM.DT", "LOANVIEWALL.AcOpenDt");
+                        strDtCondiString = strDtCondiString.Replace("ACSUBSUM.DT", "LOANVIEWALL.AcOpenDt").Replace("#ALL", "1=1");
                         Loan.LoanMast OPMast = new Loan.LoanMast();
                         outputDS = OPMast.getLoanOpMastDetailByCondi(condiString + " and "+strDtCondiString);
                         CrystalHelper.writeXmlSchema(outputDS, "LNOPMastChecking.xml");
                         break;
                     case "#LSBAC":
-                        strDtCondiString = strDtCondiString.Replace("ACSUBSUM.DT", "LOANVIEWALL.AcOpenDt");
+                        strDtCondiString = strDtCondiString.Replace("ACSUBSUM.DT", "LOANVIEWALL.AcOpenDt").Replace("#ALL", "1=1");
                         Loan.LoanMast lSBACMast = new Loan.LoanMast();
                         ConfigMast CMast = new ConfigMast();
                         string ConfigSValue  = CMast.getConfigSByID("#CM590"); 

@@ -73,7 +73,7 @@ namespace DevExpress.XtraReports.UI
     }
 
     public enum SummaryFunc { RecordNumber }
-    public enum SummaryRunning { None, Page }
+    public enum SummaryRunning { None, Page, Report }
 
     public class XRSummary
     {
