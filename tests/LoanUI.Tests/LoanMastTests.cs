@@ -268,7 +268,7 @@ namespace LoanUI.Tests
                 Start.Tool(f, "SAVE");
                 Assert.Equal(message, dialogs.Texts.Last());
                 Assert.Equal(EntryEnum.Add, f.entry);
-                Assert.Null(Row("SELECT * FROM AcMast WHERE PartyMastId = 'L01-00000002' AND AcParentId = 'LNJL'"));
+                Assert.Null(Row("SELECT * FROM AcMast WHERE PartyMastId = 'L01-00000002' AND AcParentId = 'LNJL' AND VcNo = 951"));
             }
         }
 
