@@ -254,3 +254,12 @@ INSERT INTO MenuMast (MenuId, ParentMenuId, MenuName, FormID, Loader, EntityID, 
   ('#BLNBRLOAN', '#BLOAN', 'Borrowings', 'LoanUI.LoanMastDetail', 'loadMe', '#BRLOAN', 12),
   ('#BLNPARTY', '#BLNLOANMAST', 'Customers', 'ShareUI.PartyDetail', NULL, '', 1);
 INSERT INTO UserRights (UserId, MenuId) VALUES ('ADMIN', '#BLNLOANMAST'), ('ADMIN', '#BLNLOANMASTNEW'), ('ADMIN', '#BLNBRLOAN'), ('ADMIN', '#BLNPARTY');
+
+-- Loan application (issue 11): an application is a loan account (AcMast, AcExtra, Loan) under the
+-- head #LAP, RefAcMastId the loan head applied for; the head's loan parameters are the defaults.
+-- Menu rows: the list by loan head and a new application.
+INSERT INTO LoanAct (AcMastId) VALUES ('#LAP');
+INSERT INTO MenuMast (MenuId, ParentMenuId, MenuName, FormID, Loader, EntityID, SortNo) VALUES
+  ('#BLNLOANAPP', '#BLOAN', 'Loan application list', 'LoanUI.LoanAppMastDetail', 'loadlist', '', 20),
+  ('#BLNLOANAPPNEW', '#BLOAN', 'Loan application', 'LoanUI.LoanAppMastDetail', 'loadMe', '', 21);
+INSERT INTO UserRights (UserId, MenuId) VALUES ('ADMIN', '#BLNLOANAPP'), ('ADMIN', '#BLNLOANAPPNEW');

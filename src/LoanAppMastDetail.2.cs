@@ -164,6 +164,7 @@ namespace LoanUI
 
                     break;
                 
+                case EntryEnum.View:
                 case EntryEnum.Modify:
 
                     // if application print master - get last of rpymast installment details
@@ -313,7 +314,7 @@ namespace LoanUI
 
 
             // The new-party button is hidden for a loaded record and shown for new entries.
-            if (entry == EntryEnum.Modify)
+            if (entry == EntryEnum.View)
             {
                 buttonNewParty.Visible = false;
             }
@@ -590,7 +591,7 @@ namespace LoanUI
         {
             // A report can only be produced for a loaded account, so printing does nothing in
             // AddNew.
-            if (entry == EntryEnum.Modify)
+            if (entry == EntryEnum.View)
             {
 
                 genrateReport();

@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using WinUI;
+using Common;
 using Loan;
 using System.Data;
 using WindowsControlLibraryInfragistic;

@@ -488,7 +488,7 @@ namespace LoanUI
         public static Form loadMeWPF(System.Windows.Forms.Form mainFrom, string menuID, string paraEntityID)
         {
 
-            LoanMastDetail aForm = new LoanMastDetail();
+            LoanAppMastDetail aForm = new LoanAppMastDetail();
             aForm.MdiParent = mainFrom;
             aForm.mid = menuID;
 
