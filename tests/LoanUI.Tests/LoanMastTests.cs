@@ -106,7 +106,7 @@ namespace LoanUI.Tests
                 try
                 {
                     var f = OpenNew(mdi);
-                    Assert.Equal(Row("SELECT MAX(AcMastId) FROM LoanViewAll WHERE AcSuperId = '#ACMASLOANSASSET'")[0], f.displayID);
+                    Assert.Equal(Row("SELECT MAX(AcMastId) FROM AcSub WHERE AcSuperId = '#ACMASLOANSASSET' AND Type = 3")[0], f.displayID);
                     Assert.Equal(EntryEnum.View, f.entry);
                 }
                 finally
