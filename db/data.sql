@@ -254,3 +254,10 @@ INSERT INTO MenuMast (MenuId, ParentMenuId, MenuName, FormID, Loader, EntityID, 
   ('#BLNBRLOAN', '#BLOAN', 'Borrowings', 'LoanUI.LoanMastDetail', 'loadMe', '#BRLOAN', 12),
   ('#BLNPARTY', '#BLNLOANMAST', 'Customers', 'ShareUI.PartyDetail', NULL, '', 1);
 INSERT INTO UserRights (UserId, MenuId) VALUES ('ADMIN', '#BLNLOANMAST'), ('ADMIN', '#BLNLOANMASTNEW'), ('ADMIN', '#BLNBRLOAN'), ('ADMIN', '#BLNPARTY');
+
+-- Repayment schedule and re-schedule (issue 10): the schedule entry (the account picked on the form,
+-- as a re-schedule; LoanMastDetail opens the same menu item on its account) and the re-schedule list.
+INSERT INTO MenuMast (MenuId, ParentMenuId, MenuName, FormID, Loader, EntityID, SortNo) VALUES
+  ('#BLNRPAYMAST', '#BLOAN', 'Repayment schedules', 'LoanUI.RPayDetail', 'loadMe', '#RERPAYSHEDULE', 20),
+  ('#BLNRERPAYSHEDULE', '#BLOAN', 'Repayment re-schedules', 'LoanUI.RPayDetail', 'loadList', '#RERPAYSHEDULE', 21);
+INSERT INTO UserRights (UserId, MenuId) VALUES ('ADMIN', '#BLNRPAYMAST'), ('ADMIN', '#BLNRERPAYSHEDULE');

@@ -8,6 +8,7 @@ using Loan.DS;
 using BusinessRules;
 using Common;
 using ReportViewer;
+using WinUI;
 
 namespace LoanUI
 {

@@ -53,7 +53,7 @@ namespace LoanUI
             if (int.Parse(cmbRpayType.Value.ToString()) == (int)Loan.RepaymentEnum.EMI_REDUCING && entityID != "#RERPAYSHEDULE")
             {
 
-                emiHolidayMonth=(int)currencyRHLPrdM.Value;
+                int emiHolidayMonth=(int)currencyRHLPrdM.Value;
 
                 if (emiHolidayMonth > 0)
                 {

@@ -206,11 +206,12 @@ namespace LoanUI
         /// Shows the form through the permission check. loadMeWPF builds the same form but returns
         /// it unshown.
         /// </summary>
-        public static void loadMe(Form mainFrom, string menuID)
+        public static void loadMe(Form mainFrom, string menuID, string menuEntityID)
         {
             RPayDetail obj = new RPayDetail();
             obj.MdiParent = mainFrom;
             obj.mid = menuID;
+            obj.entityID = menuEntityID;
             obj.showPermitted();
         }
 
@@ -668,13 +669,13 @@ namespace LoanUI
                                     success = saveToBusiness(errData);
                                 }
                                 // Ignore sends the record for approval instead of saving it, then
-                                // opens a blank entry. It returns early, skipping the grid reset
-                                // below.
+                                // opens a blank entry on the rebound grid.
                                 if (dResult == DialogResult.Ignore)
                                 {
                                     Loan.RepayMast repayRule = new RepayMast();
                                     repayRule.postAnyWay(repayMastDS, entry);
                                     WinUIHelper.msgbox("Record has transferred for Approval");
+                                    setUltraGrid();
                                     add();
                                     return;
                                 }
@@ -792,10 +793,11 @@ namespace LoanUI
         #region EntityBuilder functions
         private void setPlControlsByEntityID()
         {
-            // Account pickers are disabled in the constructor and enabled only for re-schedules.
+            // Account pickers (and the designer-disabled controls around them) are enabled only for re-schedules.
             // The repayment amount stays read-only and the difference display is hidden.
             if (entityID == "#RERPAYSHEDULE")
             {
+                acList1.Enabled = subAcno1.Enabled = true;
                 acList1.Controls[0].Enabled = true;
                 subAcno1.Controls[0].Enabled = true;
                 currencyRPayAmt.Enabled = false;

@@ -1,0 +1,2 @@
+// The namespace DocumentManagerUI, which RPayDetail imports without using anything in it.
+namespace DocumentManagerUI { internal static class RPayDetailNamespaceMarker { } }
