@@ -278,3 +278,10 @@ INSERT INTO MenuMast (MenuId, ParentMenuId, MenuName, FormID, Loader, EntityID, 
   ('#BLNLOANAPP', '#BLOAN', 'Loan application list', 'LoanUI.LoanAppMastDetail', 'loadlist', '', 20),
   ('#BLNLOANAPPNEW', '#BLOAN', 'Loan application', 'LoanUI.LoanAppMastDetail', 'loadMe', '', 21);
 INSERT INTO UserRights (UserId, MenuId) VALUES ('ADMIN', '#BLNLOANAPP'), ('ADMIN', '#BLNLOANAPPNEW');
+
+-- Repayment schedule and re-schedule (issue 10): the schedule entry (the account picked on the form,
+-- as a re-schedule; LoanMastDetail opens the same menu item on its account) and the re-schedule list.
+INSERT INTO MenuMast (MenuId, ParentMenuId, MenuName, FormID, Loader, EntityID, SortNo) VALUES
+  ('#BLNRPAYMAST', '#BLOAN', 'Repayment schedules', 'LoanUI.RPayDetail', 'loadMe', '#RERPAYSHEDULE', 20),
+  ('#BLNRERPAYSHEDULE', '#BLOAN', 'Repayment re-schedules', 'LoanUI.RPayDetail', 'loadList', '#RERPAYSHEDULE', 21);
+INSERT INTO UserRights (UserId, MenuId) VALUES ('ADMIN', '#BLNRPAYMAST'), ('ADMIN', '#BLNRERPAYSHEDULE');
