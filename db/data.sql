@@ -269,3 +269,18 @@ INSERT INTO MenuMast (MenuId, ParentMenuId, MenuName, FormID, Loader, EntityID, 
   ('#BLNQSECU', '#BLNMISCQUERY', 'Pending Security Items', NULL, NULL, '', '', '#BH11RID', 8);
 INSERT INTO UserRights (UserId, MenuId) VALUES ('ADMIN', '#BLNMISCQUERY'), ('ADMIN', '#BLNQADDR'), ('ADMIN', '#BLNQADD1'), ('ADMIN', '#BLNQRPAY'),
   ('ADMIN', '#BLNQINSU'), ('ADMIN', '#BLNQOMC'), ('ADMIN', '#BLNQLSBAC'), ('ADMIN', '#BLNQLNMAST'), ('ADMIN', '#BLNQSECU');
+
+-- Loan transaction reports (issue 16)
+-- The query form for loans and for borrowings, and their reports (ReportId: the report the form builds).
+INSERT INTO MenuMast (MenuId, ParentMenuId, MenuName, FormID, Loader, EntityID, EntityID1, ReportId, SortNo) VALUES
+  ('#BLNACQUERY', '#BLOAN', 'Loan Transaction Reports', 'LoanUI.Query.LnAcQuery', 'loadMe', '', '', NULL, 91),
+  ('#BLNACQ2', '#BLNACQUERY', 'Loan Issued List', NULL, NULL, '', '', '#BLNAC2RID', 1),
+  ('#BLNACQ3', '#BLNACQUERY', 'Loan Received List', NULL, NULL, '', '', '#BLNAC3RID', 2),
+  ('#BLNACQ7', '#BLNACQUERY', 'Loan Issue and Recovery List', NULL, NULL, '', '', '#BLNAC7RID', 3),
+  ('#BLNACQLI1', '#BLNACQUERY', 'Loan Issue Register', NULL, NULL, '', '', '#LI1RID', 4),
+  ('#BLNACQLR1', '#BLNACQUERY', 'Loan Receipt Register', NULL, NULL, '', '', '#LR1RID', 5),
+  ('#BLNBRACQUERY', '#BLOAN', 'Borrowing Transaction Reports', 'LoanUI.Query.LnAcQuery', 'loadMe', '#BORROWING', '', NULL, 92),
+  ('#BLNBRACQ2', '#BLNBRACQUERY', 'Borrowing Repaid List', NULL, NULL, '', '', '#BLNAC2RID', 1),
+  ('#BLNBRACQ3', '#BLNBRACQUERY', 'Borrowing Received List', NULL, NULL, '', '', '#BLNAC3RID', 2);
+INSERT INTO UserRights (UserId, MenuId) VALUES ('ADMIN', '#BLNACQUERY'), ('ADMIN', '#BLNACQ2'), ('ADMIN', '#BLNACQ3'), ('ADMIN', '#BLNACQ7'),
+  ('ADMIN', '#BLNACQLI1'), ('ADMIN', '#BLNACQLR1'), ('ADMIN', '#BLNBRACQUERY'), ('ADMIN', '#BLNBRACQ2'), ('ADMIN', '#BLNBRACQ3');

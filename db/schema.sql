@@ -609,3 +609,12 @@ CREATE VIEW LoanViewAll AS
 -- date conditions name (AcSubSum.Dt); a balance is SUM(Cr - Dr).
 CREATE VIEW IF NOT EXISTS AcSubSum AS
   SELECT LedgerId, BillMastId, Dt, LocId, SecId, AcMastId, AcSubId, Dr, Cr FROM Ledger WHERE AcSubId IS NOT NULL;
+
+-- Loan transaction reports (issue 16)
+-- AcSubSum as the transaction reports' conditions name it: the postings with their head also as
+-- AcHeadId and the account's sanction (SancAmt, 0 when it has none). The reports' LedgBalance is
+-- each account's balance up to the report's date, taken in the query (it depends on the date).
+CREATE OR REPLACE VIEW AcSubSum AS
+  SELECT g.LedgerId, g.BillMastId, g.Dt, g.LocId, g.SecId, g.AcMastId, g.AcSubId, g.Dr, g.Cr, g.AcMastId AS AcHeadId,
+    COALESCE(l.SancAmt, 0) AS SancAmt
+  FROM Ledger g LEFT JOIN Loan l ON l.AcMastId = g.AcSubId WHERE g.AcSubId IS NOT NULL;

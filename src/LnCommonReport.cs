@@ -223,7 +223,7 @@ namespace LoanUI
         /// </summary>
         /// <param name="selectedFormat"></param>
         /// <returns></returns>
-        private CrystalDecisions.CrystalReports.Engine.ReportDocument rv_OnreportFormatChange(string selectedFormat, out DataSet gridDS, ReportViewer reportViewerObj)
+        private CrystalDecisions.CrystalReports.Engine.ReportDocument rv_OnreportFormatChange(string selectedFormat, out DataSet gridDS, WinUI.CrystalWin.ReportViewer reportViewerObj)
         {
             gridDS = null;
             CrystalDecisions.CrystalReports.Engine.ReportDocument report = new CrystalDecisions.CrystalReports.Engine.ReportDocument();

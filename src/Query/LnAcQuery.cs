@@ -24,7 +24,7 @@ namespace LoanUI.Query
         private string strBalCondiString;
         private string strDtCondiString;
         private string strAcActID;
-        private string strRepFormat = "LIST";
+        private string strRepFormat = "1";
 
         bool isCondiChanged;
 
@@ -389,8 +389,8 @@ namespace LoanUI.Query
                 strLocID = this.cmbLocId.Value.ToString();
                 strSecID = this.cmbSecId.Value.ToString();
 
-                strFromDt = Common.Utility.CleanDate(this.dateFromDt.Value.ToString());
-                strToDt = Common.Utility.CleanDate(this.dateToDt.Value.ToString());
+                strFromDt = Common.Utility.CleanDate(this.dateFromDt.Value);
+                strToDt = Common.Utility.CleanDate(this.dateToDt.Value);
 
 
                 generatGeneralConditions();
@@ -428,7 +428,7 @@ namespace LoanUI.Query
 
             if (checkBoxMultiAc.Checked)
             {
-                condiString = "AcSubSum.AcParentID IN(" + acSelectionListLedger.strSelectedACs + ")";
+                condiString = "AcSubSum.AcMastID IN(" + acSelectionListLedger.strSelectedACs + ")";
             }
 
 
@@ -493,11 +493,11 @@ namespace LoanUI.Query
                 switch (this.cmbPDtPeriod.Value.ToString())
                 {
                     case "1":
-                        strPreviousYRDtCondiString = "AcSubSum.Dt <='" + Common.Utility.CleanDate(this.datePFromDt.Value.ToString()) + "'";
+                        strPreviousYRDtCondiString = "AcSubSum.Dt <='" + Common.Utility.CleanDate(this.datePFromDt.Value) + "'";
                         break;
                     case "2":
-                        strPreviousYRDtCondiString = "AcSubSum.Dt >= '" + Common.Utility.CleanDate(this.datePFromDt.Value.ToString())
-                            + "' AND AcSubSum.Dt <='" + Common.Utility.CleanDate(this.datePToDt.Value.ToString()) + "'";
+                        strPreviousYRDtCondiString = "AcSubSum.Dt >= '" + Common.Utility.CleanDate(this.datePFromDt.Value)
+                            + "' AND AcSubSum.Dt <='" + Common.Utility.CleanDate(this.datePToDt.Value) + "'";
                         break;
                     default:
                         strPreviousYRDtCondiString = "AcSubSum.Dt <='" + Common.Utility.CleanDate(Common.Settings.userInfo.today) + "'";
@@ -541,8 +541,12 @@ namespace LoanUI.Query
 
         private void generateOtherCondition()
         {
-
-
+            strTranCondiString = "1=1";
+            if (cmbSecurityType.Visible && strRepFormat == "1" && cmbSecurityType.Value != null)
+            {
+                strTranCondiString = "LoanViewAll.SecurityType ='" + sqlQuote(cmbSecurityType.Value) + "'";
+            }
+            strTranCondiString = strTranCondiString.ToUpper();
         }
 
        

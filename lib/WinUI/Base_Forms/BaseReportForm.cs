@@ -14,12 +14,6 @@ namespace WinUI.Base_Forms
     {
         protected PrintEnum printmode = PrintEnum.PREVIEW;
 
-        /// <summary>
-        /// The report viewer as the report forms name it (LnCommonReport.cs:226): the short name
-        /// resolves here, and the program's viewer WinUI.CrystalWin.ReportViewer derives from it.
-        /// </summary>
-        public class ReportViewer { }
-
         public BaseReportForm()
         {
             InitializeComponent();

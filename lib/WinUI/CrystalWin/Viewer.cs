@@ -18,12 +18,8 @@ namespace WinUI.CrystalWin
         public const int ToReportViewer = 1;
     }
 
-    /// <summary>
-    /// The viewer. Its base is BaseReportForm's nested ReportViewer: LnCommonReport.cs:226 names its viewer
-    /// parameter ReportViewer, which the top-level namespace ReportViewer hides from the using directives,
-    /// so the name resolves to that nested type, and Viewer.reportViewer must convert to it.
-    /// </summary>
-    public class ReportViewer : WinUI.Base_Forms.BaseReportForm.ReportViewer
+    /// <summary>The viewer: the report and, in a second tab, the data grid the form gives it.</summary>
+    public class ReportViewer
     {
         private Form form;
         private CrystalReportViewer crystalViewer;
