@@ -625,3 +625,12 @@ ALTER TABLE RPayMast ADD COLUMN IF NOT EXISTS SecId VARCHAR(20), ADD COLUMN IF N
   ADD COLUMN IF NOT EXISTS UN VARCHAR(40), ADD COLUMN IF NOT EXISTS R INT NOT NULL DEFAULT 0;
 ALTER TABLE RPayDet ADD COLUMN IF NOT EXISTS IntAmt DECIMAL(15,2) NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS EmiAmt DECIMAL(15,2) NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS IsReShedule INT NOT NULL DEFAULT 0;
+
+-- Loan transaction reports (issue 16)
+-- AcSubSum as the transaction reports' conditions name it: the postings with their head also as
+-- AcHeadId and the account's sanction (SancAmt, 0 when it has none). The reports' LedgBalance is
+-- each account's balance up to the report's date, taken in the query (it depends on the date).
+CREATE OR REPLACE VIEW AcSubSum AS
+  SELECT g.LedgerId, g.BillMastId, g.Dt, g.LocId, g.SecId, g.AcMastId, g.AcSubId, g.Dr, g.Cr, g.AcMastId AS AcHeadId,
+    COALESCE(l.SancAmt, 0) AS SancAmt
+  FROM Ledger g LEFT JOIN Loan l ON l.AcMastId = g.AcSubId WHERE g.AcSubId IS NOT NULL;
