@@ -3,6 +3,7 @@ using System.Collections;
 using System.Data;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
@@ -24,7 +25,7 @@ namespace WinUI
 
         public static DialogResult msgbox(string text)
         {
-            return MessageBox.Show(text, Settings.companyInfo.companyName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            return answered(MessageBox.Show(text, Settings.companyInfo.companyName, MessageBoxButtons.OK, MessageBoxIcon.Information));
         }
 
         public static DialogResult msgbox(string text, MsgButtonsEnum buttons, MessageBoxDefaultButton defaultButton)
@@ -32,17 +33,28 @@ namespace WinUI
             MessageBoxButtons shown = buttons == MsgButtonsEnum.YesNo ? MessageBoxButtons.YesNo
                 : buttons == MsgButtonsEnum.YesNoCancel ? MessageBoxButtons.YesNoCancel
                 : buttons == MsgButtonsEnum.OKCancel ? MessageBoxButtons.OKCancel : MessageBoxButtons.OK;
-            return MessageBox.Show(text, Settings.companyInfo.companyName, shown, MessageBoxIcon.Question, defaultButton);
+            return answered(MessageBox.Show(text, Settings.companyInfo.companyName, shown, MessageBoxIcon.Question, defaultButton));
         }
 
         public static void showException(Exception ex)
         {
-            MessageBox.Show(ex.Message, Settings.companyInfo.companyName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            answered(MessageBox.Show(ex.Message, Settings.companyInfo.companyName, MessageBoxButtons.OK, MessageBoxIcon.Error));
         }
 
         public static void showDalException(DALException ex)
         {
-            MessageBox.Show(ex.Message + " (" + ex.ErrorCode + ")", Settings.companyInfo.companyName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            answered(MessageBox.Show(ex.Message + " (" + ex.ErrorCode + ")", Settings.companyInfo.companyName, MessageBoxButtons.OK, MessageBoxIcon.Error));
+        }
+
+        // Mono keeps an answered message box, undisposed, among the forms owned by the form that was
+        // active; a dialog never disposed takes it to the finalizer, which then lays the dialog out
+        // with its font already released and ends the program. The boxes answered are let go of.
+        private static DialogResult answered(DialogResult result)
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                foreach (Form box in form.OwnedForms)
+                    if (!box.Visible && box.GetType().Name == "MessageBoxForm") box.Dispose();
+            return result;
         }
 
         /// <summary>Opens a page of the help (under Help\ beside the program).</summary>
