@@ -254,3 +254,33 @@ INSERT INTO MenuMast (MenuId, ParentMenuId, MenuName, FormID, Loader, EntityID, 
   ('#BLNBRLOAN', '#BLOAN', 'Borrowings', 'LoanUI.LoanMastDetail', 'loadMe', '#BRLOAN', 12),
   ('#BLNPARTY', '#BLNLOANMAST', 'Customers', 'ShareUI.PartyDetail', NULL, '', 1);
 INSERT INTO UserRights (UserId, MenuId) VALUES ('ADMIN', '#BLNLOANMAST'), ('ADMIN', '#BLNLOANMASTNEW'), ('ADMIN', '#BLNBRLOAN'), ('ADMIN', '#BLNPARTY');
+
+-- Securities and details of a loan account (issue 9): deposits and an investment that loans may
+-- pledge, the kinds of other deposits, products, crops (loan usage items of the heads' class) and
+-- customers' bills; the member master the surety dialog opens.
+INSERT INTO AcMast (AcMastId, AcParentId, Type, Account, Name, Pfix, VcNo, PartyMastId, AcOpenDt, LocId, SecId) VALUES
+  ('L01-00000041', 'DPFD', 3, 'FD/1', NULL, 'FD', 1, 'L01-00000001', '2025-04-01', 'L01', 'S01'),
+  ('L01-00000042', 'DPFD', 3, 'FD/2', NULL, 'FD', 2, 'L01-00000002', '2025-04-01', 'L01', 'S01'),
+  ('L01-00000043', 'DPFD', 3, 'FD/3', NULL, 'FD', 3, 'L01-00000003', '2025-06-01', 'L02', 'S01'),
+  ('L01-00000044', 'INVFD', 3, 'INV/1', 'DISTRICT CO-OP BANK FD', 'INV', 1, NULL, '2025-04-01', 'L01', 'S01');
+INSERT INTO Ledger (LedgerId, Dt, LocId, SecId, AcMastId, AcSubId, Dr, Cr) VALUES
+  ('L01-00000051', '2025-04-01', 'L01', 'S01', 'DPFD', 'L01-00000041', 0, 25000),
+  ('L01-00000052', '2025-04-01', 'L01', 'S01', 'DPFD', 'L01-00000042', 0, 40000),
+  ('L01-00000053', '2025-06-01', 'L02', 'S01', 'DPFD', 'L01-00000043', 0, 15000),
+  ('L01-00000054', '2025-04-01', 'L01', 'S01', 'INVFD', 'L01-00000044', 500000, 0);
+INSERT INTO PLCodeMast (PLCodeMastId, PlEntityId, PLCodeName, IntCode, StrCode, SortNo) VALUES
+  ('#PLEDGEOTHR1', '#PLEDGEOTHRTYPE', 'NSC', 1, NULL, 1),
+  ('#PLEDGEOTHR2', '#PLEDGEOTHRTYPE', 'KVP', 2, NULL, 2),
+  ('#PLEDGEOTHR3', '#PLEDGEOTHRTYPE', 'LIC POLICY', 3, NULL, 3),
+  ('#PLEDGEOTHR4', '#PLEDGEOTHRTYPE', 'DEPOSIT WITH OTHER BANK', 4, NULL, 4);
+INSERT INTO PLItemGrp (ItMastId, ItParentId, CitCode, ItName, LocId) VALUES ('PLG1', NULL, 'AGI', 'AGRICULTURAL IMPLEMENTS', 'L01');
+INSERT INTO PLItMast (ItMastId, ItParentId, CitCode, ItName, LocId) VALUES
+  ('PLI1', 'PLG1', 'PT', 'POWER TILLER', 'L01'), ('PLI2', 'PLG1', 'WP', 'WATER PUMP', 'L01');
+INSERT INTO LnUsedMast (LnUsedMastId, Name, LnUsedClassCode, LocId) VALUES
+  ('LNU1', 'PADDY', 'AGRI', 'L01'), ('LNU2', 'SUGARCANE', 'AGRI', 'L01'), ('LNU3', 'COTTON', 'AGRI', 'L01');
+INSERT INTO ConsABillM (ConsABillMId, PartyMastId, BillNo, Dt, Amount) VALUES
+  ('L01-00000061', 'L01-00000001', 'B/101', '2026-04-10', 15000), ('L01-00000062', 'L01-00000001', 'B/102', '2026-04-20', 8000),
+  ('L01-00000063', 'L01-00000002', 'B/103', '2026-04-22', 12000);
+INSERT INTO MenuMast (MenuId, ParentMenuId, MenuName, FormID, Loader, EntityID, SortNo) VALUES
+  ('#BLNSHARE', '#BLNLOANMAST', 'Members', 'ShareUI.ShareDetail', NULL, '', 2);
+INSERT INTO UserRights (UserId, MenuId) VALUES ('ADMIN', '#BLNSHARE');

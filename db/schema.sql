@@ -603,3 +603,25 @@ CREATE VIEW LoanViewAll AS
   FROM AcMast a JOIN AcMast h ON h.AcMastId = a.AcParentId JOIN Loan l ON l.AcMastId = a.AcMastId
     LEFT JOIN PartyMast p ON p.PartyMastId = a.PartyMastId
   WHERE a.Type = 3;
+
+-- Securities and details of a loan account (issue 9): what the dialogs of the loan account master
+-- keep beyond the columns issue 8 gave their tables; the bills of goods bought by customers (a
+-- product loan may pledge them); the pledged deposits with their holders and collectors.
+ALTER TABLE Nominee ADD COLUMN Relation VARCHAR(40), ADD COLUMN Age INT NOT NULL DEFAULT 0, ADD COLUMN Address VARCHAR(200);
+ALTER TABLE PledgeGold ADD COLUMN Nos INT NOT NULL DEFAULT 0;
+ALTER TABLE PledgeOthr ADD COLUMN CertNo VARCHAR(40), ADD COLUMN IssueDt DATE, ADD COLUMN MatDt DATE, ADD COLUMN Amount DECIMAL(15,2) NOT NULL DEFAULT 0,
+  ADD COLUMN IntRate DECIMAL(7,3) NOT NULL DEFAULT 0, ADD COLUMN MatAmount DECIMAL(15,2) NOT NULL DEFAULT 0;
+ALTER TABLE PledgeVl ADD COLUMN Make VARCHAR(60), ADD COLUMN ChassisNo VARCHAR(40), ADD COLUMN EngineNo VARCHAR(40), ADD COLUMN Amount DECIMAL(15,2) NOT NULL DEFAULT 0;
+ALTER TABLE PledgePL ADD COLUMN Qty DECIMAL(12,3) NOT NULL DEFAULT 0, ADD COLUMN Amount DECIMAL(15,2) NOT NULL DEFAULT 0;
+ALTER TABLE PledgeLand ADD COLUMN Village VARCHAR(60), ADD COLUMN Area DECIMAL(12,3) NOT NULL DEFAULT 0, ADD COLUMN Amount DECIMAL(15,2) NOT NULL DEFAULT 0;
+ALTER TABLE PledgeSalary ADD COLUMN EmpNo VARCHAR(40);
+ALTER TABLE PledgeCrop ADD COLUMN Area DECIMAL(12,3) NOT NULL DEFAULT 0, ADD COLUMN Amount DECIMAL(15,2) NOT NULL DEFAULT 0;
+CREATE TABLE ConsABillM (
+  ConsABillMId VARCHAR(40) PRIMARY KEY, PartyMastId VARCHAR(40), BillNo VARCHAR(40), Dt DATE, Amount DECIMAL(15,2) NOT NULL DEFAULT 0, KEY (PartyMastId)
+);
+-- Each pledged deposit with its loan's head, the deposit's number and holder, and its collector.
+CREATE VIEW PledgeDpAll AS
+  SELECT d.PledgeDPId, d.AcMastId, l.AcParentId, d.DpAcHeadId, d.DpAcSubId, s.Account, s.Name, d.Remark, d.ReleaseDt,
+    x.CollectorAcId, x.CollectorSubId
+  FROM PledgeDp d JOIN AcMast l ON l.AcMastId = d.AcMastId LEFT JOIN AcSub s ON s.AcMastId = d.DpAcSubId
+    LEFT JOIN AcExtra x ON x.AcMastId = d.DpAcSubId;

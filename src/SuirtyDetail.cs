@@ -194,8 +194,10 @@ namespace LoanUI
                 if ((myRow.RowState != DataRowState.Deleted))
                 {
                     // Select uses the current row versions, so deleted rows are not matched. More
-                    // than one match means the same account number is on two live rows.
-                    expr = "AcSubId ='" + myRow["AcSubId"] + "'";
+                    // than one match means the same account number (a row without one: the same
+                    // customer) is on two live rows.
+                    expr = myRow["AcSubId"].ToString() != string.Empty ? "AcSubId ='" + escapeListValue(myRow["AcSubId"].ToString()) + "'"
+                        : "PartyMastId ='" + escapeListValue(myRow["PartyMastId"].ToString()) + "'";
                     removeRows = myParentDataSet.Tables["Surity"].Select(expr);
 
                     if (removeRows.Length > 1)
@@ -253,6 +255,7 @@ namespace LoanUI
             {
                 // Any exception during validation, including config and database lookups, is shown
                 // to the user and treated as a failure. This cancels OK or the close.
+                gridSurity.UpdateData();
                 return plValidate();
             }
             catch (Exception ex)
@@ -292,7 +295,7 @@ namespace LoanUI
 
 
             cols["AcHeadId"].EditorControl = acList1.Controls[0];
-            cols["AcHeadId"].Style = ColumnStyle.DropDownValidate;
+            cols["AcHeadId"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DropDownValidate;
             cols["AcHeadId"].Width = 90;
             cols["AcHeadId"].Header.Caption = "A/c Head";
             cols["AcHeadId"].CharacterCasing = CharacterCasing.Upper;

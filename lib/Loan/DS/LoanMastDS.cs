@@ -7,7 +7,7 @@ namespace Loan.DS
     /// A loan account: its AcMast row (table "Acmast"), AcExtra, Loan and note rows (keyed by the
     /// account, so a blank account gets one row in each), and the tables of its securities, details
     /// and repayment terms (keyed by their own id, linked by AcMastId). Columns as the forms name
-    /// them; the database tables have the same names. Type suffix: i int, m decimal, d date.
+    /// them; the database tables have the same names. Type suffix: i int, m decimal (both 0 by default), d date.
     /// </summary>
     public class LoanMastDS : DataSet
     {
@@ -23,18 +23,18 @@ namespace Loan.DS
                 "RIntRate:m", "SancAmt:m", "IsMultiRepay:i", "IntType:i", "SecurityType:i", "LoanType:i", "TotBags:i", "DPNNo", "LnSourceId",
                 "NpALnCode", "NpaExRisId", "NpaExAmt:m", "PayDmdInt:m", "PayDmdPR:m");
             add("AcNote", "AcMastId", "Note");
-            add("PledgeSalary", "AcMastId", "PaySalDmdMastID");
-            add("Nominee", "NomineeId", "AcMastId", "Name", "NominationDt:d");
+            add("PledgeSalary", "AcMastId", "PaySalDmdMastID", "EmpNo");
+            add("Nominee", "NomineeId", "AcMastId", "Name", "Relation", "Age:i", "Address", "NominationDt:d");
             add("AcMem", "AcMemId", "AcMastId", "PartyMastId");
             add("Surity", "SurityId", "AcMastId", "AcHeadId", "AcSubId", "PartyMastId");
             add("PledgeLN", "PledgeLNId", "AcMastId", "LnAcHeadId", "LnAcSubId");
-            add("PledgeGold", "PledgeGoldId", "AcMastId", "GoldDesc", "GoldDescK", "GrossWt:m", "NetWt:m", "PuritWt:m", "Amount:m");
+            add("PledgeGold", "PledgeGoldId", "AcMastId", "GoldDesc", "GoldDescK", "Nos:i", "GrossWt:m", "NetWt:m", "PuritWt:m", "Amount:m");
             add("PledgeDp", "PledgeDPId", "AcMastId", "DpAcHeadId", "DpAcSubId", "Remark", "ReleaseDt:d");
-            add("PledgeOthr", "PledgeOthrId", "AcMastId", "PledgeType:i");
-            add("PledgeVl", "PledgeVlId", "AcMastId", "VehicleNo");
-            add("PledgePL", "PledgePLId", "AcMastId", "ItMastId", "ConsABillMID");
-            add("PledgeLand", "PledgeLandId", "AcMastId", "PartyMastId", "SarveNo");
-            add("PledgeCrop", "PledgeCropId", "AcMastId", "LnUsedMastID");
+            add("PledgeOthr", "PledgeOthrId", "AcMastId", "PledgeType:i", "CertNo", "IssueDt:d", "MatDt:d", "Amount:m", "IntRate:m", "MatAmount:m");
+            add("PledgeVl", "PledgeVlId", "AcMastId", "VehicleNo", "Make", "ChassisNo", "EngineNo", "Amount:m");
+            add("PledgePL", "PledgePLId", "AcMastId", "ItMastId", "ConsABillMID", "Qty:m", "Amount:m");
+            add("PledgeLand", "PledgeLandId", "AcMastId", "PartyMastId", "SarveNo", "Village", "Area:m", "Amount:m");
+            add("PledgeCrop", "PledgeCropId", "AcMastId", "LnUsedMastID", "Area:m", "Amount:m");
             add("DispMast", "DispMastId", "AcMastId", "Dt:d", "Amount:m");
             add("DrawCCLDet", "DrawCCLDetId", "AcMastId", "EffectDt:d", "Amount:m");
             add("LimitCCLDet", "LimitCCLDetId", "AcMastId", "EffectDt:d", "Amount:m", "DueDt:d", "IntwlPrd:i", "IntwlPrdtype:i");
@@ -48,7 +48,8 @@ namespace Loan.DS
             {
                 string[] parts = column.Split(':');
                 Type type = parts.Length == 1 ? typeof(string) : parts[1] == "i" ? typeof(int) : parts[1] == "m" ? typeof(decimal) : typeof(DateTime);
-                table.Columns.Add(parts[0], type);
+                DataColumn c = table.Columns.Add(parts[0], type);
+                if (type == typeof(int) || type == typeof(decimal)) c.DefaultValue = Convert.ChangeType(0, type);
             }
         }
     }
