@@ -69,6 +69,26 @@ namespace LoanUI.Tests
 
         static void Ok(Form d) { Start.Call(d, "buttonOk_Click", null, EventArgs.Empty); }
 
+        /// <summary>Types text into a cell of the grid's active row, leaving the cell in edit.</summary>
+        static DataGridView Type(UCUltraGrid g, string column, string text)
+        {
+            g.ActiveCell = g.ActiveRow.Cells[column];
+            var view = Start.Get<DataGridView>(g, "view");
+            view.BeginEdit(true);
+            view.EditingControl.Text = text;
+            return view;
+        }
+
+        /// <summary>Clicks OK and tells whether the dialog stayed open (refused); an open one is closed unchanged.</summary>
+        static bool Refused(Form d)
+        {
+            Ok(d);
+            if (!d.Visible) return false;
+            d.GetType().GetField("entry").SetValue(d, EntryEnum.View);
+            d.Close();
+            return true;
+        }
+
         static bool Bold(Form f, string button) { return C<Button>(f, button).Font.Bold; }
 
         [Fact]
@@ -87,8 +107,8 @@ namespace LoanUI.Tests
                 Dialog(f, "buttonNote_Click", d => { C<TextBox>(d, "txtRemarks").Text = "GUARANTORS VERIFIED"; On(d, "buttonOK_Click"); });
                 Dialog(f, "buttonSurity_Click", d =>
                 {
-                    Enter(d, "gridSurity", new object[] { "AcHeadId", "SHARE", "AcSubId", "L01-00000012", "PartyMastId", "L01-00000002" },
-                        new object[] { "AcHeadId", "SHARE", "AcSubId", "L01-00000013", "PartyMastId", "L01-00000003" });
+                    var g = Enter(d, "gridSurity", new object[] { "AcHeadId", "SHARE", "AcSubId", "L01-00000012", "PartyMastId", "L01-00000002" }, new object[] { "AcHeadId", "SHARE" });
+                    Type(g, "AcSubId", "SH/3");
                     Ok(d);
                 });
                 Assert.All(new[] { "buttonNominee", "buttonAcMem", "buttonNote", "buttonSurity" }, b => Assert.True(Bold(f, b), b));
@@ -99,7 +119,8 @@ namespace LoanUI.Tests
                     Rows("SELECT * FROM Nominee WHERE AcMastId = @p0 ORDER BY Name", id).Select(r => r["Name"] + "/" + r["Relation"] + "/" + r["Age"] + "/" + r["NominationDt"]));
                 Assert.Equal(new[] { "L01-00000002", "L01-00000003" }, Rows("SELECT PartyMastId FROM AcMem WHERE AcMastId = @p0 ORDER BY 1", id).Select(r => r[0]));
                 Assert.Equal("GUARANTORS VERIFIED", Rows("SELECT Note FROM AcNote WHERE AcMastId = @p0", id)[0][0]);
-                Assert.Equal(new[] { "L01-00000012", "L01-00000013" }, Rows("SELECT AcSubId FROM Surity WHERE AcMastId = @p0 ORDER BY 1", id).Select(r => r[0]));
+                Assert.Equal(new[] { "L01-00000012/L01-00000002", "L01-00000013/L01-00000003" },
+                    Rows("SELECT AcSubId, PartyMastId FROM Surity WHERE AcMastId = @p0 ORDER BY 1", id).Select(r => r[0] + "/" + r[1]));
 
                 Assert.All(new[] { "buttonNominee", "buttonAcMem", "buttonNote", "buttonSurity" }, b => Assert.True(Bold(f, b), b));
                 Dialog(f, "buttonSurity_Click", d =>
@@ -292,6 +313,111 @@ namespace LoanUI.Tests
             finally
             {
                 remove();
+            }
+        }
+
+        [Theory]
+        [InlineData("account", "Duplicate Surity Member No. Found,Verify")]
+        [InlineData("customer", "Duplicate Surity Member No. Found,Verify")]
+        [InlineData("loans", "RAMESH KUMAR has allready gave surity to 3 loans [Maximum Limit is 3 Ref: Configuration Settings :#CM497]")]
+        [InlineData("members", "RAMESH KUMAR has allready give surity to 2 Members [Maximum Member Limit is 2 Ref: Configuration Settings :#CM545]")]
+        [InlineData("closed", "This A/c. has closed,Transaction restricted")]
+        public void RefusesASuretyTwiceOrBeyondTheLimits(string rule, string message)
+        {
+            Action remove = Loans("LNSL", "L01-00000091", "L01-00000092", "L01-00000093");
+            Db.run("INSERT INTO Surity (SurityId, AcMastId, AcHeadId, AcSubId, PartyMastId) VALUES ('TS1', 'L01-00000091', 'SHARE', 'L01-00000011', 'L01-00000001'),"
+                + " ('TS2', 'L01-00000092', 'SHARE', 'L01-00000011', 'L01-00000001'), ('TS3', 'L01-00000093', 'SHARE', 'L01-00000011', 'L01-00000001');"
+                + "UPDATE ConfigMast SET NValue = @p0 WHERE ConfigMastId = '#CM497'; UPDATE ConfigMast SET NValue = @p1 WHERE ConfigMastId = '#CM545';"
+                + "UPDATE AcMast SET IsClosed = @p2 WHERE AcMastId = 'L01-00000013'", rule == "members" ? 0 : 3, rule == "members" ? 2 : 5, rule == "closed" ? 1 : 0);
+            try
+            {
+                using (var mdi = Start.Main())
+                using (var dialogs = Start.Answer())
+                {
+                    var f = NewLoan(mdi, "LNSL", "2401");
+                    bool refused = false;
+                    Dialog(f, "buttonSurity_Click", d =>
+                    {
+                        var g = Enter(d, "gridSurity", new object[] { "AcHeadId", "SHARE", "AcSubId", "L01-00000012", "PartyMastId", "L01-00000002" });
+                        if (rule == "account") Enter(d, "gridSurity", new object[] { "AcHeadId", "SHARE", "AcSubId", "L01-00000012", "PartyMastId", "L01-00000002" });
+                        if (rule == "customer") Enter(d, "gridSurity", new object[] { "PartyMastId", "L01-00000004" }, new object[] { "PartyMastId", "L01-00000004" });
+                        if (rule == "loans" || rule == "members") Enter(d, "gridSurity", new object[] { "AcHeadId", "SHARE", "AcSubId", "L01-00000011", "PartyMastId", "L01-00000001" });
+                        if (rule == "closed") Type(Enter(d, "gridSurity", new object[] { "AcHeadId", "SHARE" }), "AcSubId", "SH/3");
+                        refused = Refused(d);
+                    });
+                    Assert.Equal(message, dialogs.Texts.Last());
+                    Assert.Equal(rule != "closed", refused);
+                    if (rule == "closed")
+                        Assert.Equal(new[] { "L01-00000012" }, Start.Get<DataSet>(f, "loanMastDS").Tables["Surity"].Select().Select(r => r["AcSubId"]));
+                }
+            }
+            finally
+            {
+                remove();
+                Db.run("UPDATE ConfigMast SET NValue = 3 WHERE ConfigMastId = '#CM497'; UPDATE ConfigMast SET NValue = 5 WHERE ConfigMastId = '#CM545';"
+                    + "UPDATE AcMast SET IsClosed = 0 WHERE AcMastId = 'L01-00000013'");
+            }
+        }
+
+        [Theory]
+        [InlineData("duplicate", "Duplicate Deposit A/c No Found,Verify")]
+        [InlineData("closed", "This A/c. has closed,Transaction restricted")]
+        [InlineData("disabled", "This is Disabled Account,Transaction restricted")]
+        [InlineData("unknown", "A/c. No. FD/9 is not found")]
+        public void RefusesADepositTwiceAndAClosedDisabledOrUnknownOne(string rule, string message)
+        {
+            Db.run("UPDATE AcMast SET IsClosed = @p0, T = @p1 WHERE AcMastId = 'L01-00000043'", rule == "closed" ? 1 : 0, rule == "disabled" ? 1 : 0);
+            try
+            {
+                using (var mdi = Start.Main())
+                using (var dialogs = Start.Answer())
+                {
+                    var f = NewLoan(mdi, "LNDL", "2501");
+                    bool refused = false;
+                    Dialog(f, "buttonPledgeDP_Click", d =>
+                    {
+                        var g = Enter(d, "gridPledgDp", new object[] { "DpAcHeadId", "DPFD", "DpAcSubId", "L01-00000041" }, new object[] { "DpAcHeadId", "DPFD" });
+                        if (rule == "duplicate") g.ActiveRow.Cells["DpAcSubId"].Value = "L01-00000041";
+                        else Type(g, "DpAcSubId", rule == "unknown" ? "FD/9" : "FD/3").EndEdit();
+                        refused = Refused(d);
+                    });
+                    Assert.Equal(message, dialogs.Texts.Last());
+                    Assert.Equal(rule == "duplicate", refused);
+                    if (!refused)
+                        Assert.Equal(new[] { "L01-00000041" }, Start.Get<DataSet>(f, "loanMastDS").Tables["PledgeDp"].Select().Select(r => r["DpAcSubId"]));
+                }
+            }
+            finally
+            {
+                Db.run("UPDATE AcMast SET IsClosed = 0, T = 0 WHERE AcMastId = 'L01-00000043'");
+            }
+        }
+
+        [Theory]
+        [InlineData("buttonGold_Click", "gridPledgeGold", "GoldDesc|CHAIN|GrossWt|10|NetWt|12", "Net Weight of CHAIN is more than its Gross Weight")]
+        [InlineData("buttonDisbursement_Click", "gridDispMast", "Dt|2026-05-02|Amount|60000", "Total Disbursement Amount is more than the Sanction Amount 50000")]
+        [InlineData("buttonDrawCCLDet_Click", "gridDrawCCLDet", "EffectDt|2026-04-30|Amount|10000", "Effect Date should not be before the Sanction Date")]
+        [InlineData("buttonPledgeOther_Click", "gridPledgeOthr", "PledgeType|1|CertNo|N1|IssueDt|2026-01-01|MatDt|2025-01-01", "Maturity Date of Certificate No. N1 should be after its Issue Date")]
+        [InlineData("buttonPledgeLand_Click", "gridPledgeLand", "SarveNo|12|Village|HILLSIDE", "Enter Area of Survey No. 12")]
+        [InlineData("buttonAcMem_Click", "gridAcMem", "PartyMastId|L01-00000099", "Customer ID.No. L01-00000099 is not found")]
+        [InlineData("buttonNominee_Click", "gridNominee", "Name|SITA|NominationDt|", "Enter Nomination Date of SITA")]
+        public void RefusesWhatTheOtherDialogsDoNotAllow(string button, string grid, string row, string message)
+        {
+            using (var mdi = Start.Main())
+            using (var dialogs = Start.Answer())
+            {
+                var f = NewLoan(mdi, "LNPL", "2601");
+                bool refused = false;
+                Dialog(f, button, d =>
+                {
+                    string[] values = row.Split('|');
+                    var g = Enter(d, grid, new object[0]);
+                    g.PerformAction(UltraGridAction.AddNewRow);
+                    for (int i = 0; i < values.Length; i += 2) g.ActiveRow.Cells[values[i]].Value = values[i + 1] == "" ? (object)DBNull.Value : values[i + 1];
+                    refused = Refused(d);
+                });
+                Assert.True(refused);
+                Assert.Equal(message, dialogs.Texts.Last());
             }
         }
     }
