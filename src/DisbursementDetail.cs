@@ -10,7 +10,7 @@ namespace LoanUI
         public decimal decSanctionAmount;
 
         public DisbursementDetail(DataSet parentDS, string displayID)
-            : base(parentDS, displayID, "DispMast", "Dt IS NULL AND Amount = 0")
+            : base(parentDS, "DispMast", "Dt IS NULL AND Amount = 0")
         {
             InitializeComponent();
             grid = gridDispMast;

@@ -11,7 +11,7 @@ namespace LoanUI
         public object objSancDt;
 
         public DrawCCLDetail(DataSet parentDS, string displayID)
-            : base(parentDS, displayID, "DrawCCLDet", "EffectDt IS NULL AND Amount = 0")
+            : base(parentDS, "DrawCCLDet", "EffectDt IS NULL AND Amount = 0")
         {
             InitializeComponent();
             grid = gridDrawCCLDet;

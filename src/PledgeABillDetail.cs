@@ -14,7 +14,7 @@ namespace LoanUI
         private DataSet bills;
 
         public PledgeABillDetail(DataSet parentDS, string displayID)
-            : base(parentDS, displayID, "PledgePL", "(ItMastId IS NULL OR ItMastId = '') AND (ConsABillMID IS NULL OR ConsABillMID = '')")
+            : base(parentDS, "PledgePL", "(ItMastId IS NULL OR ItMastId = '') AND (ConsABillMID IS NULL OR ConsABillMID = '')")
         {
             InitializeComponent();
             grid = gridPledgeABill;

@@ -10,7 +10,7 @@ namespace LoanUI
         public string strAcParentID;
 
         public PledgeCropDetail(DataSet parentDS, string displayID)
-            : base(parentDS, displayID, "PledgeCrop", "LnUsedMastID IS NULL OR LnUsedMastID = ''")
+            : base(parentDS, "PledgeCrop", "LnUsedMastID IS NULL OR LnUsedMastID = ''")
         {
             InitializeComponent();
             grid = gridPledgeCrop;

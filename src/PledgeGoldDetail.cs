@@ -7,7 +7,7 @@ namespace LoanUI
     public partial class PledgeGoldDetail : ChildDetail
     {
         public PledgeGoldDetail(DataSet parentDS, string displayID)
-            : base(parentDS, displayID, "PledgeGold", "(GoldDesc IS NULL OR GoldDesc = '') AND (GoldDescK IS NULL OR GoldDescK = '')")
+            : base(parentDS, "PledgeGold", "(GoldDesc IS NULL OR GoldDesc = '') AND (GoldDescK IS NULL OR GoldDescK = '')")
         {
             InitializeComponent();
             grid = gridPledgeGold;

@@ -14,7 +14,7 @@ namespace LoanUI
     public partial class PledgeLNDetail : ChildDetail
     {
         public PledgeLNDetail(DataSet parentDS, string displayID)
-            : base(parentDS, displayID, "PledgeLN", "LnAcSubId IS NULL OR LnAcSubId = ''")
+            : base(parentDS, "PledgeLN", "LnAcSubId IS NULL OR LnAcSubId = ''")
         {
             InitializeComponent();
             grid = gridPledgeLN;

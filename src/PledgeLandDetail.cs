@@ -9,7 +9,7 @@ namespace LoanUI
         public string partyMastId;
 
         public PledgeLandDetail(DataSet parentDS, string displayID)
-            : base(parentDS, displayID, "PledgeLand", "SarveNo IS NULL OR SarveNo = ''")
+            : base(parentDS, "PledgeLand", "SarveNo IS NULL OR SarveNo = ''")
         {
             InitializeComponent();
             grid = gridPledgeLand;

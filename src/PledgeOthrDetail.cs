@@ -14,7 +14,7 @@ namespace LoanUI
     public partial class PledgeOthrDetail : ChildDetail
     {
         public PledgeOthrDetail(DataSet parentDS, string displayID)
-            : base(parentDS, displayID, "PledgeOthr", "PledgeType IS NULL OR PledgeType = 0")
+            : base(parentDS, "PledgeOthr", "PledgeType IS NULL OR PledgeType = 0")
         {
             InitializeComponent();
             grid = gridPledgeOthr;

@@ -8,7 +8,7 @@ namespace LoanUI
     public partial class PledgePLDetail : ChildDetail
     {
         public PledgePLDetail(DataSet parentDS, string displayID)
-            : base(parentDS, displayID, "PledgePL", "(ItMastId IS NULL OR ItMastId = '') AND (ConsABillMID IS NULL OR ConsABillMID = '')")
+            : base(parentDS, "PledgePL", "(ItMastId IS NULL OR ItMastId = '') AND (ConsABillMID IS NULL OR ConsABillMID = '')")
         {
             InitializeComponent();
             grid = gridPledgePL;

@@ -14,7 +14,7 @@ namespace LoanUI
         private DataSet settings;
 
         public PledgeSalaryDetail(DataSet parentDS, string displayID)
-            : base(parentDS, displayID, "PledgeSalary", null)
+            : base(parentDS, "PledgeSalary", null)
         {
             InitializeComponent();
         }

@@ -7,7 +7,7 @@ namespace LoanUI
     public partial class PledgeVLDetail : ChildDetail
     {
         public PledgeVLDetail(DataSet parentDS, string displayID)
-            : base(parentDS, displayID, "PledgeVl", "VehicleNo IS NULL OR VehicleNo = ''")
+            : base(parentDS, "PledgeVl", "VehicleNo IS NULL OR VehicleNo = ''")
         {
             InitializeComponent();
             grid = gridPledgeVL;

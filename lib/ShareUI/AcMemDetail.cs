@@ -11,7 +11,7 @@ namespace ShareUI
         public string entityID;
 
         public AcMemDetail(DataSet parentDS, string displayID)
-            : base(parentDS, displayID, "AcMem", "PartyMastId IS NULL OR PartyMastId = ''")
+            : base(parentDS, "AcMem", "PartyMastId IS NULL OR PartyMastId = ''")
         {
             InitializeComponent();
             grid = gridAcMem;

@@ -11,7 +11,7 @@ namespace ShareUI
         public string strTempNominationDt;
 
         public NomineeDetail(DataSet parentDS, string displayID)
-            : base(parentDS, displayID, "Nominee", "Name IS NULL OR Name = ''")
+            : base(parentDS, "Nominee", "Name IS NULL OR Name = ''")
         {
             InitializeComponent();
             grid = gridNominee;

@@ -142,6 +142,37 @@ namespace LoanUI.Tests
         }
 
         [Fact]
+        public void AddsANewMemberFromTheSuretyDialogWhoMayThenStandSurety()
+        {
+            Db.run("INSERT INTO PartyMast (PartyMastId, Name, LocId) VALUES ('L01-00000095', 'NEW MEMBER', 'L01')");
+            try
+            {
+                using (var mdi = Start.Main())
+                using (Start.Answer())
+                {
+                    var f = NewLoan(mdi, "LNSL", "2051");
+                    Dialog(f, "buttonSurity_Click", d =>
+                    {
+                        On(d, "buttonNewMember_Click");
+                        var member = Start.Last<ShareUI.ShareDetail>();
+                        member.Controls.Find("txtPartyMastId", true)[0].Text = "L01-00000095";
+                        member.Controls.Find("txtAccount", true)[0].Text = "SH/95";
+                        Start.Tool(member, "SAVE");
+                        member.Close();
+                        Type(Enter(d, "gridSurity", new object[] { "AcHeadId", "SHARE" }), "AcSubId", "SH/95");
+                        Ok(d);
+                    });
+                    Assert.Equal("L01-00000095", Start.Get<DataSet>(f, "loanMastDS").Tables["Surity"].Select().Single()["PartyMastId"]);
+                    Assert.Equal("SHARE", Rows("SELECT MemHdId FROM PartyMast WHERE PartyMastId = 'L01-00000095'")[0][0]);
+                }
+            }
+            finally
+            {
+                Db.run("DELETE FROM AcMast WHERE PartyMastId = 'L01-00000095'; DELETE FROM PartyMast WHERE PartyMastId = 'L01-00000095'");
+            }
+        }
+
+        [Fact]
         public void KeepsThePledgedSecuritiesOfAnAccount()
         {
             Db.run("DELETE FROM PaySalDmdMast WHERE PaySalDmdMastId = 'TSAL'; INSERT INTO PaySalDmdMast (PaySalDmdMastId, Name, PMFieldType, PMFieldName) VALUES ('TSAL', 'TOWN SCHOOL', 1, 'Staff No.')");

@@ -24,7 +24,6 @@ namespace WinUI.Forms
     {
         public EntryEnum entry;
         protected readonly DataSet myParentDataSet;
-        protected readonly string displayID;
         private readonly string tableName, blankFilter;
         protected UCUltraGrid grid;
         protected readonly Button buttonOk = new Button { Name = "buttonOk", Text = "&OK", Visible = false, Anchor = AnchorStyles.Top | AnchorStyles.Right };
@@ -32,12 +31,9 @@ namespace WinUI.Forms
         private readonly Panel panelButtons = new Panel { Dock = DockStyle.Bottom, Height = 35 };
         private bool isOkClicked;
 
-        public ChildDetail() { }
-
-        protected ChildDetail(DataSet parentDS, string displayID, string tableName, string blankFilter)
+        protected ChildDetail(DataSet parentDS, string tableName, string blankFilter)
         {
             myParentDataSet = parentDS;
-            this.displayID = displayID;
             this.tableName = tableName;
             this.blankFilter = blankFilter;
             panelButtons.Controls.Add(buttonOk);
