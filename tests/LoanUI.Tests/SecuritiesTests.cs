@@ -46,8 +46,7 @@ namespace LoanUI.Tests
                 catch (Exception e)
                 {
                     failed = e;
-                    d.GetType().GetField("entry").SetValue(d, EntryEnum.View);
-                    d.Close();
+                    closeUnchanged(d);
                 }
             }))
                 On(f, handler);
@@ -84,9 +83,14 @@ namespace LoanUI.Tests
         {
             Ok(d);
             if (!d.Visible) return false;
+            closeUnchanged(d);
+            return true;
+        }
+
+        static void closeUnchanged(Form d)
+        {
             d.GetType().GetField("entry").SetValue(d, EntryEnum.View);
             d.Close();
-            return true;
         }
 
         static bool Bold(Form f, string button) { return C<Button>(f, button).Font.Bold; }
@@ -175,7 +179,7 @@ namespace LoanUI.Tests
         [Fact]
         public void KeepsThePledgedSecuritiesOfAnAccount()
         {
-            Db.run("DELETE FROM PaySalDmdMast WHERE PaySalDmdMastId = 'TSAL'; INSERT INTO PaySalDmdMast (PaySalDmdMastId, Name, PMFieldType, PMFieldName) VALUES ('TSAL', 'TOWN SCHOOL', 1, 'Staff No.')");
+            Db.run("INSERT IGNORE INTO PaySalDmdMast (PaySalDmdMastId, Name, PMFieldType, PMFieldName) VALUES ('TSAL', 'TOWN SCHOOL', 1, 'Staff No.')");
             using (var mdi = Start.Main())
             using (var dialogs = Start.Answer())
             {
@@ -188,7 +192,7 @@ namespace LoanUI.Tests
                 });
                 Dialog(f, "buttonPledgeDP_Click", d =>
                 {
-                    var g = Enter(d, "gridPledgDp", new object[] { "DpAcHeadId", "DPFD", "DpAcSubId", "L01-00000041" }, new object[] { "DpAcHeadId", "DPFD", "DpAcSubId", "L01-00000042", "Remark", "LIEN MARKED" });
+                    Enter(d, "gridPledgDp", new object[] { "DpAcHeadId", "DPFD", "DpAcSubId", "L01-00000041" }, new object[] { "DpAcHeadId", "DPFD", "DpAcSubId", "L01-00000042", "Remark", "LIEN MARKED" });
                     Ok(d);
                 });
                 Dialog(f, "buttonPledgeOther_Click", d =>
@@ -255,7 +259,7 @@ namespace LoanUI.Tests
             }
         }
 
-        /// <summary>Two loan accounts of customers 2 and 3 under the head (AcMast and Loan rows), removed by the returned action.</summary>
+        /// <summary>Loan accounts (up to three, of customers 2 and 3 in turn) under the head, removed with their sureties by the returned action.</summary>
         static Action Loans(string head, params string[] ids)
         {
             for (int i = 0; i < ids.Length; i++)
@@ -442,7 +446,7 @@ namespace LoanUI.Tests
                 Dialog(f, button, d =>
                 {
                     string[] values = row.Split('|');
-                    var g = Enter(d, grid, new object[0]);
+                    var g = C<UCUltraGrid>(d, grid);
                     g.PerformAction(UltraGridAction.AddNewRow);
                     for (int i = 0; i < values.Length; i += 2) g.ActiveRow.Cells[values[i]].Value = values[i + 1] == "" ? (object)DBNull.Value : values[i + 1];
                     refused = Refused(d);
