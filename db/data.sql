@@ -330,3 +330,10 @@ INSERT INTO ConsABillM (ConsABillMId, PartyMastId, BillNo, Dt, Amount) VALUES
 INSERT INTO MenuMast (MenuId, ParentMenuId, MenuName, FormID, Loader, EntityID, SortNo) VALUES
   ('#BLNSHARE', '#BLNLOANMAST', 'Members', 'ShareUI.ShareDetail', NULL, '', 2);
 INSERT INTO UserRights (UserId, MenuId) VALUES ('ADMIN', '#BLNSHARE');
+
+-- Stock verification (issue 14): of the gold loans' pledged items and of the other loans' (product
+-- loans); both list their verifications through LnCommonList "#LNSTOCKVFY".
+INSERT INTO MenuMast (MenuId, ParentMenuId, MenuName, FormID, Loader, EntityID, EntityID1, SortNo) VALUES
+  ('#BLNSTOCKVFY', '#BLOAN', 'Jewel Loan Stock Verification', 'LoanUI.LnVerifyMastDetail', 'loadMe', '#LNSTOCKVFY', '#LJL', 40),
+  ('#BLNSECSTOCKVFY', '#BLOAN', 'Loan Security Stock Verification', 'LoanUI.LnVerifyMastDetail', 'loadMe', '#LNSTOCKVFY', '#LPL', 41);
+INSERT INTO UserRights (UserId, MenuId) VALUES ('ADMIN', '#BLNSTOCKVFY'), ('ADMIN', '#BLNSECSTOCKVFY');

@@ -656,3 +656,14 @@ CREATE VIEW PledgeDpAll AS
     x.CollectorAcId, x.CollectorSubId
   FROM PledgeDp d JOIN AcMast l ON l.AcMastId = d.AcMastId LEFT JOIN AcSub s ON s.AcMastId = d.DpAcSubId
     LEFT JOIN AcExtra x ON x.AcMastId = d.DpAcSubId;
+
+-- Stock verification (issue 14): a verification of the items pledged under a loan head (totals of
+-- the verified items, Mid the menu item, R 1 while it waits for approval) and the items found
+-- (IsVerified 1), linked by LnVerifyMastId. The stock on a date is taken in the query
+-- (PledgeGoldBL.getGoldStockList) with each account's balance up to that date as LedgBalance.
+ALTER TABLE LnVerifyMast ADD COLUMN TotGWt DECIMAL(12,3), ADD COLUMN TotNWt DECIMAL(12,3), ADD COLUMN TotAmount DECIMAL(15,2),
+  ADD COLUMN TotPuritWt DECIMAL(12,3), ADD COLUMN Mid VARCHAR(40), ADD COLUMN UN VARCHAR(40), ADD COLUMN R INT NOT NULL DEFAULT 0;
+CREATE TABLE LnVerifyDet (
+  LnVerifyDetId VARCHAR(40) PRIMARY KEY, LnVerifyMastId VARCHAR(40) NOT NULL, AcHeadId VARCHAR(40), AcMastId VARCHAR(40),
+  IsVerified INT NOT NULL DEFAULT 0, PledgeGoldId VARCHAR(40), KEY (LnVerifyMastId)
+);

@@ -418,15 +418,16 @@ namespace LoanUI
             WinUIHelper.msgbox("By using Verified Entry,Recalculating the Grand Total");
             DataRow row = lnVerifyMastDS.Tables["LnVerifyMast"].Rows[0];
             row["SecId"] = cmbSecID.Value;
-            row["Dt"] = Common.Utility.CleanDate(dtEditorDt.Value.ToString());
+            row["Dt"] = dtEditorDt.Value == null ? (object)DBNull.Value : Common.Utility.CleanDate(dtEditorDt.Value.ToString());
             row["PartyMastId"] = partyNo1.partyNoValue;
             row["AcHeadId"] = acList1.aclistValue;
-            row["StatusDt"] = Common.Utility.CleanDate(dtStatusDt.Value.ToString());
+            row["StatusDt"] = dtStatusDt.Value == null ? (object)DBNull.Value : Common.Utility.CleanDate(dtStatusDt.Value.ToString());
             row["Remark"] = txtRemark.Text;
-            row["TotGWt"] = currencyTotGWt.Value;
-            row["TotNWt"] = currencyTotNWt.Value;
-            row["TotAmount"] = currencyTotAmount.Value;
-            row["TotPuritWt"] = currencyTotPuritWt.Value;
+            // The grand totals of the verified items, which alone are kept.
+            row["TotGWt"] = lnVerifyMastDS.Tables["LnVerifyDet"].Compute("SUM(GrossWt)", "IsVerified = 1");
+            row["TotNWt"] = lnVerifyMastDS.Tables["LnVerifyDet"].Compute("SUM(NetWt)", "IsVerified = 1");
+            row["TotAmount"] = lnVerifyMastDS.Tables["LnVerifyDet"].Compute("SUM(Amount)", "IsVerified = 1");
+            row["TotPuritWt"] = lnVerifyMastDS.Tables["LnVerifyDet"].Compute("SUM(PuritWt)", "IsVerified = 1");
             // The menu id is stored with the entry.
             row["mid"] = this.mid;
 
