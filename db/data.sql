@@ -254,3 +254,11 @@ INSERT INTO MenuMast (MenuId, ParentMenuId, MenuName, FormID, Loader, EntityID, 
   ('#BLNBRLOAN', '#BLOAN', 'Borrowings', 'LoanUI.LoanMastDetail', 'loadMe', '#BRLOAN', 12),
   ('#BLNPARTY', '#BLNLOANMAST', 'Customers', 'ShareUI.PartyDetail', NULL, '', 1);
 INSERT INTO UserRights (UserId, MenuId) VALUES ('ADMIN', '#BLNLOANMAST'), ('ADMIN', '#BLNLOANMASTNEW'), ('ADMIN', '#BLNBRLOAN'), ('ADMIN', '#BLNPARTY');
+
+-- Loan opening balance (issue 12): the opening balances of loans and of borrowings, and the tools
+-- of the usage class of the product loans.
+INSERT INTO MenuMast (MenuId, ParentMenuId, MenuName, FormID, Loader, EntityID, SortNo) VALUES
+  ('#BLNOPBAL', '#BLOAN', 'Loan opening balance', 'LoanUI.LnOpBalDetail', 'loadMe', '#LNOP', 20),
+  ('#BLNBROPBAL', '#BLOAN', 'Borrowing opening balance', 'LoanUI.LnOpBalDetail', 'loadMe', '#LNBROP', 21);
+INSERT INTO UserRights (UserId, MenuId) VALUES ('ADMIN', '#BLNOPBAL'), ('ADMIN', '#BLNBROPBAL');
+INSERT INTO LnToolMast (LnToolMastId, LnToolName, LnUsedClassCode) VALUES ('#LNTOOL1', 'SEEDS', 'AGRI'), ('#LNTOOL2', 'FERTILISER', 'AGRI');

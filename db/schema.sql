@@ -603,3 +603,26 @@ CREATE VIEW LoanViewAll AS
   FROM AcMast a JOIN AcMast h ON h.AcMastId = a.AcParentId JOIN Loan l ON l.AcMastId = a.AcMastId
     LEFT JOIN PartyMast p ON p.PartyMastId = a.PartyMastId
   WHERE a.Type = 3;
+
+-- Loan opening balance (issue 12): the voucher (Billmast: sub-type of voucher type '#30',
+-- section, form type) with its account row (BillOp: rates, sanction, issues, interest and penal
+-- interest due, Dr/Cr type 1 loan, 2 borrowing), its other charges (VoLoanDet, ElementId
+-- '#OTHER-CH', AcMastId a '#LNRCVR' head, legal action) and loan usage (VoLnUsedDet); the tools of
+-- the usage classes. The balance and the charges are posted to the Ledger under the voucher.
+ALTER TABLE Billmast ADD COLUMN VcTypeId VARCHAR(40), ADD COLUMN VcTypeSubId VARCHAR(40), ADD COLUMN SecId VARCHAR(20),
+  ADD COLUMN VoFormType INT NOT NULL DEFAULT 0;
+ALTER TABLE BillOp ADD COLUMN IntRate DECIMAL(7,3) NOT NULL DEFAULT 0, ADD COLUMN PIntRate DECIMAL(7,3) NOT NULL DEFAULT 0,
+  ADD COLUMN SancAmt DECIMAL(15,2) NOT NULL DEFAULT 0, ADD COLUMN IssueAmt DECIMAL(15,2) NOT NULL DEFAULT 0,
+  ADD COLUMN IssueBalAmt DECIMAL(15,2) NOT NULL DEFAULT 0, ADD COLUMN UptoIntdt DATE, ADD COLUMN RIntAmt DECIMAL(15,2) NOT NULL DEFAULT 0,
+  ADD COLUMN DrCrType INT NOT NULL DEFAULT 1, ADD COLUMN IntActuAmt DECIMAL(15,2) NOT NULL DEFAULT 0,
+  ADD COLUMN PIntActuAmt DECIMAL(15,2) NOT NULL DEFAULT 0, ADD COLUMN LastTranDt DATE, ADD COLUMN EmiRunBal DECIMAL(15,2) NOT NULL DEFAULT 0,
+  ADD KEY (AcSubId);
+CREATE TABLE VoLoanDet (
+  VoLoanDetId VARCHAR(40) PRIMARY KEY, BillMastId VARCHAR(40) NOT NULL, ElementId VARCHAR(40), AcMastId VARCHAR(40),
+  Amount DECIMAL(15,2) NOT NULL DEFAULT 0, ActionCode VARCHAR(20), ActionNo VARCHAR(40), ActionDt DATE, KEY (BillMastId)
+);
+CREATE TABLE VoLnUsedDet (
+  VoLnUsedDetId VARCHAR(40) PRIMARY KEY, BillMastId VARCHAR(40) NOT NULL, LnUsedMastID VARCHAR(40), LnToolMastID VARCHAR(40),
+  LnSourceId VARCHAR(40), Dr DECIMAL(15,2) NOT NULL DEFAULT 0, Cr DECIMAL(15,2) NOT NULL DEFAULT 0, KEY (BillMastId)
+);
+CREATE TABLE LnToolMast (LnToolMastId VARCHAR(40) PRIMARY KEY, LnToolName VARCHAR(100), LnUsedClassCode VARCHAR(40));
