@@ -137,7 +137,6 @@ namespace LoanUI {
 
             gridLNUSAGE.DataSource = lnOpBalDS.Tables["VoLnUsedDet"];
             WinUI.WinUIHelper.setGridColumns(gridLNUSAGE, null, 0);
-            gridLNUSAGE.BeforeRowInsert += new Infragistics.Win.UltraWinGrid.BeforeRowInsertEventHandler(gridLNUSAGE_BeforeRowInsert);
             Infragistics.Win.UltraWinGrid.ColumnsCollection clnVoLnUsedDet = gridLNUSAGE.DisplayLayout.Bands[0].Columns;
 
             //Used Details

@@ -339,7 +339,7 @@ namespace LoanUI
                     // date of 1 April gives 31 March.
                     DateTimeDt.Value = System.DateTime.Parse(Common.Settings.locationInfo.bookBeginDT).AddDays(-1);
 
-                    if (cmbVcSubTypeId.Value == null)
+                    if (cmbVcSubTypeId.Value == null || cmbVcSubTypeId.Value == DBNull.Value)
                     {
                         cmbVcSubTypeId.Value = strOldVcTypeSubId;
                     }

@@ -119,7 +119,7 @@ namespace LoanUI
             }
             else
             {
-                Account account = new Account();
+                BusinessRules.Account account = new BusinessRules.Account();
                 acProperty = account.getAcProperties(acList1.aclistValue.ToString());
                 // The usage group and its tool list are shown only for heads flagged as using the
                 // usage master.

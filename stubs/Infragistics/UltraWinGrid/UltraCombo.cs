@@ -1,7 +1,8 @@
 // Stand-in for Infragistics.Win.UltraWinGrid.UltraCombo written for LoanUI, not the vendor's code.
 // The rows of the bound list show in a drop-down list by their DisplayMember; Value is the
 // ValueMember of the chosen row. A value that no row holds (set by code, or typed) is kept as the
-// Value and shown as the text, and a row that holds it later (new data) is chosen then.
+// Value and shown as the text, and a row that holds it later (new data) is chosen then. The
+// combo's TextChanged follows its text, raised once the Value is the one shown.
 using System;
 using System.ComponentModel;
 using System.Linq;
@@ -25,7 +26,7 @@ namespace Infragistics.Win.UltraWinGrid
             Height = box.Height;
             ButtonsRight = new EditorButtonsCollection(this, b => { if (EditorButtonClick != null) EditorButtonClick(this, new EditorButtonEventArgs(b)); });
             box.SelectedIndexChanged += (s, e) => { if (!showing && box.SelectedIndex >= 0) take(Rows[box.SelectedIndex]); };
-            box.TextChanged += (s, e) => { if (!showing) typed(); };
+            box.TextChanged += (s, e) => { if (!showing) { typed(); OnTextChanged(e); } };
             box.KeyPress += (s, e) => { if (CharacterCasing == CharacterCasing.Upper) e.KeyChar = char.ToUpper(e.KeyChar); else if (CharacterCasing == CharacterCasing.Lower) e.KeyChar = char.ToLower(e.KeyChar); };
             box.Validating += (s, e) => { if (LimitToList && chosen == null && box.Text.Length > 0) e.Cancel = true; };
         }
@@ -109,11 +110,13 @@ namespace Infragistics.Win.UltraWinGrid
         private void show(object v, UltraGridRow row)
         {
             if (row != null) v = row.Cells[valueKey].Value;
+            string before = box.Text;
             showing = true;
             box.SelectedIndex = row == null ? -1 : row.Index;
             box.Text = row != null ? row.Cells[displayKey].Text : v == null ? string.Empty : v.ToString();
             showing = false;
             change(v, row);
+            if (box.Text != before) OnTextChanged(EventArgs.Empty);
         }
 
         // Typed text chooses the row it is the display text of; other text is the value itself.
