@@ -21,6 +21,7 @@ namespace WinUI
         {
             Text = "LoanUI - " + Settings.companyInfo.companyName + " - " + Settings.locationInfo.locationName;
             IsMdiContainer = true;
+            Size = Screen.PrimaryScreen.WorkingArea.Size;
             WindowState = FormWindowState.Maximized;
             MainMenuStrip = menuStrip;
             Controls.Add(menuStrip);
