@@ -269,3 +269,12 @@ INSERT INTO MenuMast (MenuId, ParentMenuId, MenuName, FormID, Loader, EntityID, 
   ('#BLNQSECU', '#BLNMISCQUERY', 'Pending Security Items', NULL, NULL, '', '', '#BH11RID', 8);
 INSERT INTO UserRights (UserId, MenuId) VALUES ('ADMIN', '#BLNMISCQUERY'), ('ADMIN', '#BLNQADDR'), ('ADMIN', '#BLNQADD1'), ('ADMIN', '#BLNQRPAY'),
   ('ADMIN', '#BLNQINSU'), ('ADMIN', '#BLNQOMC'), ('ADMIN', '#BLNQLSBAC'), ('ADMIN', '#BLNQLNMAST'), ('ADMIN', '#BLNQSECU');
+
+-- Loan status reports (issue 18)
+-- The query form for loans and for borrowings (#BORROWING), each with its balance register.
+INSERT INTO MenuMast (MenuId, ParentMenuId, MenuName, FormID, Loader, EntityID, EntityID1, ReportId, SortNo) VALUES
+  ('#BLNSTATUSQUERY', '#BLOAN', 'Loan Status Reports', 'LoanUI.Query.LnStatusQuery', 'loadMe', '', '', NULL, 91),
+  ('#BLNBRSTATUSQUERY', '#BLOAN', 'Borrowing Status Reports', 'LoanUI.Query.LnStatusQuery', 'loadMe', '#BORROWING', '', NULL, 92),
+  ('#BLNSTQBALREG', '#BLNSTATUSQUERY', 'Balance Register', NULL, NULL, '', '', '#BLNAC4RID', 1),
+  ('#BLNBRSTQBALREG', '#BLNBRSTATUSQUERY', 'Balance Register', NULL, NULL, '', '', '#BLNAC4RID', 1);
+INSERT INTO UserRights (UserId, MenuId) VALUES ('ADMIN', '#BLNSTATUSQUERY'), ('ADMIN', '#BLNBRSTATUSQUERY'), ('ADMIN', '#BLNSTQBALREG'), ('ADMIN', '#BLNBRSTQBALREG');

@@ -609,3 +609,9 @@ CREATE VIEW LoanViewAll AS
 -- date conditions name (AcSubSum.Dt); a balance is SUM(Cr - Dr).
 CREATE VIEW IF NOT EXISTS AcSubSum AS
   SELECT LedgerId, BillMastId, Dt, LocId, SecId, AcMastId, AcSubId, Dr, Cr FROM Ledger WHERE AcSubId IS NOT NULL;
+
+-- Loan status reports (issue 18)
+-- Pledged deposits with the deposit's number and its collector (AcExtra of the deposit account).
+CREATE VIEW IF NOT EXISTS PledgeDpAll AS
+  SELECT p.PledgeDPId, p.AcMastId, p.DpAcHeadId, p.DpAcSubId, d.Account AS DpAccount, x.CollectorAcId, x.CollectorSubId, p.ReleaseDt
+  FROM PledgeDp p LEFT JOIN AcMast d ON d.AcMastId = p.DpAcSubId LEFT JOIN AcExtra x ON x.AcMastId = p.DpAcSubId;

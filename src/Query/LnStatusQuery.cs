@@ -159,8 +159,9 @@ public partial class LnStatusQuery :BaseQueryForm
 		{
 			string strRepID = paraName;
 			
-			// Format "2" returns here, so the account-type prefixes below never apply to it.
-			if(strRepFormat == "2"){
+			// Format "2" returns here, so the account-type prefixes below never apply to it. A
+			// borrowing takes the loan layout whatever the format, as its data set does.
+			if(strRepFormat == "2" && entityID != "#BORROWING"){
 			
 				switch(((object)cmbSecurityType.Value).ToString().Trim())
 				{

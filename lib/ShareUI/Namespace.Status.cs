@@ -1,0 +1,2 @@
+// The ShareUI namespace LnStatusQuery imports (a using directive) without using anything in it.
+namespace ShareUI.InfoUI { internal static class NamespaceMarker { } }
