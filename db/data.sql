@@ -345,3 +345,12 @@ INSERT INTO MenuMast (MenuId, ParentMenuId, MenuName, FormID, Loader, EntityID, 
   ('#BLNBROPBAL', '#BLOAN', 'Borrowing opening balance', 'LoanUI.LnOpBalDetail', 'loadMe', '#LNBROP', 21);
 INSERT INTO UserRights (UserId, MenuId) VALUES ('ADMIN', '#BLNOPBAL'), ('ADMIN', '#BLNBROPBAL');
 INSERT INTO LnToolMast (LnToolMastId, LnToolName, LnUsedClassCode) VALUES ('#LNTOOL1', 'SEEDS', 'AGRI'), ('#LNTOOL2', 'FERTILISER', 'AGRI');
+
+-- Loan status reports (issue 18)
+-- The query form for loans and for borrowings (#BORROWING), each with its balance register.
+INSERT INTO MenuMast (MenuId, ParentMenuId, MenuName, FormID, Loader, EntityID, EntityID1, ReportId, SortNo) VALUES
+  ('#BLNSTATUSQUERY', '#BLOAN', 'Loan Status Reports', 'LoanUI.Query.LnStatusQuery', 'loadMe', '', '', NULL, 91),
+  ('#BLNBRSTATUSQUERY', '#BLOAN', 'Borrowing Status Reports', 'LoanUI.Query.LnStatusQuery', 'loadMe', '#BORROWING', '', NULL, 92),
+  ('#BLNSTQBALREG', '#BLNSTATUSQUERY', 'Balance Register', NULL, NULL, '', '', '#BLNAC4RID', 1),
+  ('#BLNBRSTQBALREG', '#BLNBRSTATUSQUERY', 'Balance Register', NULL, NULL, '', '', '#BLNAC4RID', 1);
+INSERT INTO UserRights (UserId, MenuId) VALUES ('ADMIN', '#BLNSTATUSQUERY'), ('ADMIN', '#BLNBRSTATUSQUERY'), ('ADMIN', '#BLNSTQBALREG'), ('ADMIN', '#BLNBRSTQBALREG');

@@ -690,3 +690,5 @@ CREATE TABLE VoLnUsedDet (
   LnSourceId VARCHAR(40), Dr DECIMAL(15,2) NOT NULL DEFAULT 0, Cr DECIMAL(15,2) NOT NULL DEFAULT 0, KEY (BillMastId)
 );
 CREATE TABLE LnToolMast (LnToolMastId VARCHAR(40) PRIMARY KEY, LnToolName VARCHAR(100), LnUsedClassCode VARCHAR(40));
+
+-- Loan status reports (issue 18)

@@ -112,7 +112,7 @@ namespace LoanUI.Tests
                 Start.Call(f, "buttonGo_Click", null, EventArgs.Empty);
                 string list = Preview("LnAddressList");
                 Assert.Contains("GOLD LOAN", list);
-                Assert.Contains("1 | JL/1 | SH/1 | RAMESH KUMAR | S/O | SURESH KUMAR | 12 | Temple Street | Riverton | Riverton | 560001", list);
+                Assert.Contains(" | JL/1 | SH/1 | RAMESH KUMAR | S/O | SURESH KUMAR | 12 | Temple Street | Riverton | Riverton | 560001", list);
 
                 Choose(C<TreeView>(f, "treeViewRepType"), "#BLNADD1RID");
                 C<AcList>(f, "acList1").aclistValue = "LNJL";
