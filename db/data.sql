@@ -345,3 +345,12 @@ INSERT INTO MenuMast (MenuId, ParentMenuId, MenuName, FormID, Loader, EntityID, 
   ('#BLNBROPBAL', '#BLOAN', 'Borrowing opening balance', 'LoanUI.LnOpBalDetail', 'loadMe', '#LNBROP', 21);
 INSERT INTO UserRights (UserId, MenuId) VALUES ('ADMIN', '#BLNOPBAL'), ('ADMIN', '#BLNBROPBAL');
 INSERT INTO LnToolMast (LnToolMastId, LnToolName, LnUsedClassCode) VALUES ('#LNTOOL1', 'SEEDS', 'AGRI'), ('#LNTOOL2', 'FERTILISER', 'AGRI');
+
+-- Loan account extras (issue 19): documents are kept for accounts (#CM800); the renewals of cash
+-- credit limits (listed through LnCommonList "#LNRENEWAL"; LoanMastDetail opens the entry on its
+-- account) and the document entry of the loan accounts' documents tab.
+UPDATE ConfigMast SET NValue = 1 WHERE ConfigMastId = '#CM800';
+INSERT INTO MenuMast (MenuId, ParentMenuId, MenuName, FormID, Loader, EntityID, SortNo) VALUES
+  ('#BLNLNRENEWAL', '#BLOAN', 'Cash credit limit renewals', 'LoanUI.LnCCLRenewDetail', 'loadlist', '#LNRENEWAL', 30),
+  ('#BIDM', '#BLNLOANMAST', 'Documents', 'DocStorageUI.DocStorageDetail', NULL, '', 3);
+INSERT INTO UserRights (UserId, MenuId) VALUES ('ADMIN', '#BLNLNRENEWAL'), ('ADMIN', '#BIDM');

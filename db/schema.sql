@@ -690,3 +690,16 @@ CREATE TABLE VoLnUsedDet (
   LnSourceId VARCHAR(40), Dr DECIMAL(15,2) NOT NULL DEFAULT 0, Cr DECIMAL(15,2) NOT NULL DEFAULT 0, KEY (BillMastId)
 );
 CREATE TABLE LnToolMast (LnToolMastId VARCHAR(40) PRIMARY KEY, LnToolName VARCHAR(100), LnUsedClassCode VARCHAR(40));
+
+-- Loan account extras (issue 19): the documents kept for accounts (ImgDocMast: the document's type
+-- name and reference, the extension and time stamp of its file <ImgDocMastId>__TS__<TimeStamp>.<Ext>
+-- in the local store, the head and account it belongs to, FactTbl 'A' accounts); a renewal of a cash
+-- credit limit (LimitCCLMast, AcParentId the head) gives the account the limit row (LimitCCLDet) of
+-- the same LimitCCLMastId.
+CREATE TABLE ImgDocMast (
+  ImgDocMastId VARCHAR(40) PRIMARY KEY, Name VARCHAR(100), RefNo VARCHAR(40), Ext VARCHAR(10), TimeStamp VARCHAR(20),
+  AcHeadId VARCHAR(40), AcMastId VARCHAR(40), AcSubId VARCHAR(40), PartyMastId VARCHAR(40), FactTbl VARCHAR(10), LocId VARCHAR(20),
+  KEY (AcHeadId, AcSubId)
+);
+ALTER TABLE LimitCCLMast ADD COLUMN AcParentId VARCHAR(40);
+ALTER TABLE LimitCCLDet ADD COLUMN LimitCCLMastId VARCHAR(40);

@@ -192,7 +192,7 @@ namespace LoanUI
 
 		private void buttonCCLRenewal_Click(object sender, System.EventArgs e)
 		{
-			if(entry == EntryEnum.Modify)
+			if(entry == EntryEnum.View)
 			{
 				LnCCLRenewDetail frm = new LnCCLRenewDetail();
 				MenuMast objMenuMast = new MenuMast();

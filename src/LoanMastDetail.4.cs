@@ -25,12 +25,12 @@ namespace LoanUI
             WinUIHelper whelper = new WinUIHelper();
 
             // The voucher tool is handled before the entry-mode check, so it works even while
-            // adding; in MasterModify it opens on the current account, otherwise with no account
+            // adding; on a shown account (View) it opens on that account, otherwise with no account
             // preset.
             switch (e.Tool.Key)
             {
                 case "TRAN":
-                    if (base.entry == EntryEnum.MasterModify)
+                    if (base.entry == EntryEnum.View)
                     {
                         // Borrowing masters (#BRLOAN) open vouchers with "#7", every other entity
                         // with "#2".
@@ -119,10 +119,12 @@ namespace LoanUI
                         if (base.entityID == "#BRLOAN")
                         {
                             lnOpBalDetail.mid = menumast.getMenuItemIdByFormIDEntityID("LoanUI.LnOpBalDetail", "#LNBROP");
+                            lnOpBalDetail.entityID = "#LNBROP";
                         }
                         else
                         {
                             lnOpBalDetail.mid = menumast.getMenuItemIdByFormIDEntityID("LoanUI.LnOpBalDetail", "#LNOP");
+                            lnOpBalDetail.entityID = "#LNOP";
                         }
                         lnOpBalDetail.objAcmastID = drAcmast["AcParentId"];
                         lnOpBalDetail.objAcSubID = drAcmast["AcmastId"];
@@ -134,8 +136,8 @@ namespace LoanUI
                         break;
 
                     case "BACKLOG":
-                        // Backlog is shown only for a saved master being modified.
-                        if (entry == Common.EntryEnum.MasterModify)
+                        // Backlog is shown only for a saved account on view.
+                        if (entry == Common.EntryEnum.View)
                         {
                             whelper.loadBackLogViewForm(this.MdiParent, null, displayID, "ACMAST");
                         }
@@ -504,6 +506,8 @@ namespace LoanUI
 
                 Image Image = docMast.getDocImageFile(this.docLocStorePath, imageName, ext);
                 pictureDocPic.Image = Image;
+                ExtType = ext;
+                strDocImageFile = imageName + "." + ext;
             }
             else
             {

@@ -472,7 +472,8 @@ namespace LoanUI
 
         /// <summary>
         /// Keeps the single repayment (first date, interval) of the account: a cash credit account in
-        /// its limit row, another in its own schedule row (FactAcmastId the account).
+        /// its latest limit row (a renewed limit keeps the date and amount of its renewal), another in
+        /// its own schedule row (FactAcmastId the account).
         /// </summary>
         private void setRepayTerms(DataRow drAccMast, DataRow drLoan)
         {
@@ -489,8 +490,11 @@ namespace LoanUI
             row[ccl ? "DueDt" : "FirstDt"] = dtFirstDt.Value ?? DBNull.Value;
             row["IntwlPrd"] = currencyRpayIntwlPrd.Value;
             row["IntwlPrdtype"] = cmbRpayIntwlPrdtype.Value ?? DBNull.Value;
-            row[ccl ? "EffectDt" : "Dt"] = drLoan["SancDt"];
-            row[ccl ? "Amount" : "RPayAmt"] = drLoan["SancAmt"];
+            if (!ccl || row.IsNull("LimitCCLMastId"))
+            {
+                row[ccl ? "EffectDt" : "Dt"] = drLoan["SancDt"];
+                row[ccl ? "Amount" : "RPayAmt"] = drLoan["SancAmt"];
+            }
             if (!ccl)
             {
                 row["FactAcmastId"] = drAccMast["AcMastId"];

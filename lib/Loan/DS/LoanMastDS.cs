@@ -37,7 +37,7 @@ namespace Loan.DS
             add("PledgeCrop", "PledgeCropId", "AcMastId", "LnUsedMastID", "Area:m", "Amount:m");
             add("DispMast", "DispMastId", "AcMastId", "Dt:d", "Amount:m");
             add("DrawCCLDet", "DrawCCLDetId", "AcMastId", "EffectDt:d", "Amount:m");
-            add("LimitCCLDet", "LimitCCLDetId", "AcMastId", "EffectDt:d", "Amount:m", "DueDt:d", "IntwlPrd:i", "IntwlPrdtype:i");
+            add("LimitCCLDet", "LimitCCLDetId", "AcMastId", "EffectDt:d", "Amount:m", "DueDt:d", "IntwlPrd:i", "IntwlPrdtype:i", "LimitCCLMastId");
             add("RPayMast", "RPayMastId", "AcMastId", "AcParentId", "FactAcmastId", "Dt:d", "FirstDt:d", "RPayAmt:m", "IntwlPrd:i", "IntwlPrdtype:i");
         }
 
