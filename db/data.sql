@@ -354,3 +354,12 @@ INSERT INTO MenuMast (MenuId, ParentMenuId, MenuName, FormID, Loader, EntityID, 
   ('#BLNSTQBALREG', '#BLNSTATUSQUERY', 'Balance Register', NULL, NULL, '', '', '#BLNAC4RID', 1),
   ('#BLNBRSTQBALREG', '#BLNBRSTATUSQUERY', 'Balance Register', NULL, NULL, '', '', '#BLNAC4RID', 1);
 INSERT INTO UserRights (UserId, MenuId) VALUES ('ADMIN', '#BLNSTATUSQUERY'), ('ADMIN', '#BLNBRSTATUSQUERY'), ('ADMIN', '#BLNSTQBALREG'), ('ADMIN', '#BLNBRSTQBALREG');
+
+-- Loan account extras (issue 19): documents are kept for accounts (#CM800); the renewals of cash
+-- credit limits (listed through LnCommonList "#LNRENEWAL"; LoanMastDetail opens the entry on its
+-- account) and the document entry of the loan accounts' documents tab.
+UPDATE ConfigMast SET NValue = 1 WHERE ConfigMastId = '#CM800';
+INSERT INTO MenuMast (MenuId, ParentMenuId, MenuName, FormID, Loader, EntityID, SortNo) VALUES
+  ('#BLNLNRENEWAL', '#BLOAN', 'Cash credit limit renewals', 'LoanUI.LnCCLRenewDetail', 'loadlist', '#LNRENEWAL', 30),
+  ('#BIDM', '#BLNLOANMAST', 'Documents', 'DocStorageUI.DocStorageDetail', NULL, '', 3);
+INSERT INTO UserRights (UserId, MenuId) VALUES ('ADMIN', '#BLNLNRENEWAL'), ('ADMIN', '#BIDM');
