@@ -269,3 +269,56 @@ INSERT INTO MenuMast (MenuId, ParentMenuId, MenuName, FormID, Loader, EntityID, 
   ('#BLNQSECU', '#BLNMISCQUERY', 'Pending Security Items', NULL, NULL, '', '', '#BH11RID', 8);
 INSERT INTO UserRights (UserId, MenuId) VALUES ('ADMIN', '#BLNMISCQUERY'), ('ADMIN', '#BLNQADDR'), ('ADMIN', '#BLNQADD1'), ('ADMIN', '#BLNQRPAY'),
   ('ADMIN', '#BLNQINSU'), ('ADMIN', '#BLNQOMC'), ('ADMIN', '#BLNQLSBAC'), ('ADMIN', '#BLNQLNMAST'), ('ADMIN', '#BLNQSECU');
+
+-- NPA and analytical reports (issue 17)
+-- The query form of the analytical reports and its NPA variant (#RBIMIS) with their reports.
+INSERT INTO MenuMast (MenuId, ParentMenuId, MenuName, FormID, Loader, EntityID, EntityID1, ReportId, SortNo) VALUES
+  ('#BLNANLYQUERY', '#BLOAN', 'Loan Analytical Reports', 'LoanUI.Query.LnAdminQuery', 'loadMe', '', '', NULL, 91),
+  ('#BLNNPAQUERY', '#BLOAN', 'NPA Reports', 'LoanUI.Query.LnAdminQuery', 'loadMe', '#RBIMIS', '', NULL, 92),
+  ('#BLNRANLY1', '#BLNANLYQUERY', 'NPA List', NULL, NULL, '', '', '#BLNRANLY1RID', 1),
+  ('#BLNRANLY14', '#BLNANLYQUERY', 'NPA List with Next Receipts', NULL, NULL, '', '', '#BLNRANLY14RID', 2),
+  ('#BLNRANLY2', '#BLNANLYQUERY', 'DCB Report', NULL, NULL, '', '', '#BLNRANLY2RID', 3),
+  ('#BLNRANLY13', '#BLNANLYQUERY', 'DCB Report with NPA List', NULL, NULL, '', '', '#BLNRANLY13RID', 4),
+  ('#BLNRANLY3', '#BLNANLYQUERY', 'Loan List Periodwise', NULL, NULL, '', '', '#BLNRANLY3RID', 5),
+  ('#BLNRANLY4', '#BLNANLYQUERY', 'Loan List Amountwise', NULL, NULL, '', '', '#BLNRANLY4RID', 6),
+  ('#BLNRANLY5', '#BLNANLYQUERY', 'Loan List Interestwise', NULL, NULL, '', '', '#BLNRANLY5RID', 7),
+  ('#BLNRANLY6', '#BLNANLYQUERY', 'Overdue Loan List Installmentwise', NULL, NULL, '', '', '#BLNRANLY6RID', 8),
+  ('#BLNRANLY12', '#BLNANLYQUERY', 'Overdue Loan List Installment and Full Overdue', NULL, NULL, '', '', '#BLNRANLY12RID', 9),
+  ('#BLNRANLY7', '#BLNANLYQUERY', 'Overdue Loan List Amountwise', NULL, NULL, '', '', '#BLNRANLY7RID', 10),
+  ('#BLNRANLY11', '#BLNANLYQUERY', 'Overdue Loan List with Sureties', NULL, NULL, '', '', '#BLNRANLY11RID', 11),
+  ('#BLNRANLY8', '#BLNANLYQUERY', 'Loan Analytical Report', NULL, NULL, '', '', '#BLNRANLY8RID', 12),
+  ('#BLNRANLY9', '#BLNANLYQUERY', 'Loan Priority List', NULL, NULL, '', '', '#BLNRANLY9RID', 13),
+  ('#BLNRANLY10', '#BLNANLYQUERY', 'Weaker Section Loan Priority List', NULL, NULL, '', '', '#BLNRANLY10RID', 14),
+  ('#BLNNPA1', '#BLNNPAQUERY', 'NPA List', NULL, NULL, '', '', '#BLNRANLY1RID', 1),
+  ('#BLNNPA14', '#BLNNPAQUERY', 'NPA List with Next Receipts', NULL, NULL, '', '', '#BLNRANLY14RID', 2),
+  ('#BLNNPA13', '#BLNNPAQUERY', 'DCB Report with NPA List', NULL, NULL, '', '', '#BLNRANLY13RID', 3);
+INSERT INTO UserRights (UserId, MenuId) VALUES ('ADMIN', '#BLNANLYQUERY'), ('ADMIN', '#BLNNPAQUERY'), ('ADMIN', '#BLNRANLY1'), ('ADMIN', '#BLNRANLY2'),
+  ('ADMIN', '#BLNRANLY3'), ('ADMIN', '#BLNRANLY4'), ('ADMIN', '#BLNRANLY5'), ('ADMIN', '#BLNRANLY6'), ('ADMIN', '#BLNRANLY7'), ('ADMIN', '#BLNRANLY8'),
+  ('ADMIN', '#BLNRANLY9'), ('ADMIN', '#BLNRANLY10'), ('ADMIN', '#BLNRANLY11'), ('ADMIN', '#BLNRANLY12'), ('ADMIN', '#BLNRANLY13'), ('ADMIN', '#BLNRANLY14'),
+  ('ADMIN', '#BLNNPA1'), ('ADMIN', '#BLNNPA14'), ('ADMIN', '#BLNNPA13');
+-- The slab type of the DCB report with NPA, and a slab set of each slab type the reports offer
+-- (periods in days, amounts in rupees; a slab set of overdue instalments counts instalments).
+INSERT INTO Allmast (AllMastId, AllSuperId, Name, NameK, Pfix, SecId, NoId, SortNo) VALUES
+  ('#LNSTATUSPRD6', '#LNSTATUSPRDGROUP', 'NPA WITH DCB', NULL, NULL, NULL, NULL, 8);
+INSERT INTO PrdSlabTr (PrdSlabTrID, PrdSlabTypeId, Name, EffectDt) VALUES
+  ('#ODINSTSLAB', '#LNSTATUSPRD2', 'OVERDUE INSTALMENTS', '2020-04-01'), ('#ODPRDSLAB', '#LNSTATUSPRD3', 'OVERDUE PERIOD', '2020-04-01'),
+  ('#FULLODSLAB', '#LNSTATUSPRD4', 'OVERDUE PERIOD (FULL)', '2020-04-01'), ('#LNPRDSLAB', '#LNSTATUSPRD5', 'LOAN PERIOD', '2020-04-01'),
+  ('#DCBNPASLAB', '#LNSTATUSPRD6', 'NPA WITH DCB', '2020-04-01'), ('#LNAMTSLAB', '#LNAMTSLAB1', 'LOAN AMOUNT', '2020-04-01'),
+  ('#ODAMTSLAB', '#LNAMTSLAB2', 'OVERDUE AMOUNT', '2020-04-01');
+INSERT INTO PrdSlabTrDet (PrdSlabTrDetID, PrdSlabTrID, SlabSubId, Name, FromVal, ToVal) VALUES
+  ('#ODINSTSLAB-1', '#ODINSTSLAB', 1, '1 INSTALMENT', 1, 1), ('#ODINSTSLAB-2', '#ODINSTSLAB', 2, '2 TO 3 INSTALMENTS', 2, 3),
+  ('#ODINSTSLAB-3', '#ODINSTSLAB', 3, 'ABOVE 3 INSTALMENTS', 4, 99999),
+  ('#ODPRDSLAB-1', '#ODPRDSLAB', 1, 'UPTO 3 MONTHS', 1, 90), ('#ODPRDSLAB-2', '#ODPRDSLAB', 2, '3 TO 6 MONTHS', 91, 180),
+  ('#ODPRDSLAB-3', '#ODPRDSLAB', 3, '6 TO 12 MONTHS', 181, 365), ('#ODPRDSLAB-4', '#ODPRDSLAB', 4, 'ABOVE 1 YEAR', 366, 99999),
+  ('#FULLODSLAB-1', '#FULLODSLAB', 1, 'UPTO 3 MONTHS', 1, 90), ('#FULLODSLAB-2', '#FULLODSLAB', 2, '3 TO 12 MONTHS', 91, 365),
+  ('#FULLODSLAB-3', '#FULLODSLAB', 3, 'ABOVE 1 YEAR', 366, 99999),
+  ('#LNPRDSLAB-1', '#LNPRDSLAB', 1, 'UPTO 1 YEAR', 0, 365), ('#LNPRDSLAB-2', '#LNPRDSLAB', 2, '1 TO 3 YEARS', 366, 1095),
+  ('#LNPRDSLAB-3', '#LNPRDSLAB', 3, 'ABOVE 3 YEARS', 1096, 99999),
+  ('#DCBNPASLAB-1', '#DCBNPASLAB', 1, 'STANDARD', 0, 90), ('#DCBNPASLAB-2', '#DCBNPASLAB', 2, 'SUB STANDARD', 91, 365),
+  ('#DCBNPASLAB-3', '#DCBNPASLAB', 3, 'DOUBTFUL', 366, 1095), ('#DCBNPASLAB-4', '#DCBNPASLAB', 4, 'LOSS', 1096, 99999),
+  ('#LNAMTSLAB-1', '#LNAMTSLAB', 1, 'UPTO 25,000', 0, 25000), ('#LNAMTSLAB-2', '#LNAMTSLAB', 2, '25,001 TO 1,00,000', 25000.01, 100000),
+  ('#LNAMTSLAB-3', '#LNAMTSLAB', 3, 'ABOVE 1,00,000', 100000.01, 9999999999),
+  ('#ODAMTSLAB-1', '#ODAMTSLAB', 1, 'UPTO 5,000', 0.01, 5000), ('#ODAMTSLAB-2', '#ODAMTSLAB', 2, '5,001 TO 25,000', 5000.01, 25000),
+  ('#ODAMTSLAB-3', '#ODAMTSLAB', 3, 'ABOVE 25,000', 25000.01, 9999999999);
+-- The weaker sections of priority lending: scheduled castes and tribes, small farmers.
+UPDATE Allmast SET IsWeaker = 1 WHERE AllMastId IN ('#CAST2', '#CAST3', '#CATEGORY1');

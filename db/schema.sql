@@ -609,3 +609,7 @@ CREATE VIEW LoanViewAll AS
 -- date conditions name (AcSubSum.Dt); a balance is SUM(Cr - Dr).
 CREATE VIEW IF NOT EXISTS AcSubSum AS
   SELECT LedgerId, BillMastId, Dt, LocId, SecId, AcMastId, AcSubId, Dr, Cr FROM Ledger WHERE AcSubId IS NOT NULL;
+
+-- NPA and analytical reports (issue 17)
+-- A caste or category (Allmast) whose customers belong to a weaker section (priority lending lists).
+ALTER TABLE Allmast ADD COLUMN IF NOT EXISTS IsWeaker INT NOT NULL DEFAULT 0;

@@ -218,6 +218,17 @@ namespace LoanUI.Query
         {
             dateTimeDCBTO.SelectAll();
         }
+
+        // The DCB and next-receipt dates choose the data, so a change asks for it again.
+        private void dateTimeDCBFROM_ValueChanged(object sender, EventArgs e)
+        {
+            isCondiChanged = true;
+        }
+
+        private void dateTimeDCBTO_ValueChanged(object sender, EventArgs e)
+        {
+            isCondiChanged = true;
+        }
         #endregion
         #region report data
 

@@ -492,7 +492,7 @@ namespace LoanUI.Query
 
                     case "#BLNRANLY12RID":
                         this.outputDS = setLoanFullInstlODPeriodWiseListOutPutDs();
-                        CrystalHelper.writeXmlSchema(this.outputDS, "LNODPeriodWiseList.xml");
+                        CrystalHelper.writeXmlSchema(this.outputDS, "LNFullODPeriodWiseList.xml");
                         break;
 
                     case "#BLNRANLY7RID":
@@ -528,6 +528,7 @@ namespace LoanUI.Query
 
                     default :
                         this.outputDS = new System.Data.DataSet();
+                        this.outputDS.Tables.Add();
                         break;
                    
                 }
