@@ -705,3 +705,7 @@ CREATE TABLE ImgDocMast (
 );
 ALTER TABLE LimitCCLMast ADD COLUMN AcParentId VARCHAR(40);
 ALTER TABLE LimitCCLDet ADD COLUMN LimitCCLMastId VARCHAR(40);
+
+-- NPA and analytical reports (issue 17)
+-- A caste or category (Allmast) whose customers belong to a weaker section (priority lending lists).
+ALTER TABLE Allmast ADD COLUMN IF NOT EXISTS IsWeaker INT NOT NULL DEFAULT 0;
