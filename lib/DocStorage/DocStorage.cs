@@ -1,5 +1,5 @@
 // DocStorage: the documents kept for accounts - their records (table ImgDocMast) and their files in
-// a local store folder (setting DocStorePath of App.config, by default DocStore beside the program),
+// a local store folder (setting DocStorePath of App.config, relative to the program),
 // one file a document named <ImgDocMastId>__TS__<TimeStamp>.<Ext>.
 using System;
 using System.Configuration;
@@ -15,7 +15,7 @@ namespace DocStorage
         /// <summary>The folder of the local store for documents of a kind (e.g. "PS").</summary>
         public string getLocalStorePath(string storeType)
         {
-            string folder = ConfigurationManager.AppSettings["DocStorePath"] ?? "DocStore";
+            string folder = ConfigurationManager.AppSettings["DocStorePath"];
             return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, folder, storeType);
         }
 
