@@ -18,7 +18,6 @@ namespace LoanUI.Tests
     {
         static T C<T>(object f, string name) { return Start.Get<T>(f, name); }
         static void On(Form f, string handler) { Start.Call(f, handler, null, EventArgs.Empty); }
-        static DataRow Row(string sql, params object[] args) { return Db.getTable(sql, args).Rows.Cast<DataRow>().FirstOrDefault(); }
 
         /// <summary>Enters a new account of the head as the user does (then anything more) and saves it; the form shows it.</summary>
         static LoanMastDetail Saved(WinUI.MDIForm mdi, string menuId, string head, Action<LoanMastDetail> more = null)
@@ -109,7 +108,7 @@ namespace LoanUI.Tests
                 }))
                     On(f, "buttonGetDoc_Click");
 
-                DataRow doc = Row("SELECT * FROM ImgDocMast WHERE AcSubId = @p0", f.displayID);
+                DataRow doc = Start.Row("SELECT * FROM ImgDocMast WHERE AcSubId = @p0", f.displayID);
                 Assert.Equal(new object[] { "Pan card", "png", "LNPL", "L01-00000001", "A" }, new[] { doc["Name"], doc["Ext"], doc["AcHeadId"], doc["PartyMastId"], doc["FactTbl"] });
                 string stored = doc["ImgDocMastId"] + "__TS__" + doc["TimeStamp"] + ".png";
                 Assert.True(File.Exists(Path.Combine(new DocStorage.DocStorage().getLocalStorePath("PS"), stored)));
@@ -157,7 +156,7 @@ namespace LoanUI.Tests
                     On(f, "buttonCCLRenewal_Click");
                 Assert.Equal(f.displayID, account);
                 Assert.Equal("50000.00 due on 01/05/2027", presentLimit);
-                DataRow renewal = Row("SELECT * FROM LimitCCLMast m JOIN LimitCCLDet d ON d.LimitCCLMastId = m.LimitCCLMastId WHERE m.AcMastId = @p0", f.displayID);
+                DataRow renewal = Start.Row("SELECT * FROM LimitCCLMast m JOIN LimitCCLDet d ON d.LimitCCLMastId = m.LimitCCLMastId WHERE m.AcMastId = @p0", f.displayID);
                 Assert.Equal(new object[] { "LNCCL", new DateTime(2027, 4, 15), "R/19", 75000m, new DateTime(2027, 4, 15), new DateTime(2028, 4, 15), f.displayID },
                     new[] { renewal["AcParentId"], renewal["Dt"], renewal["RefNo"], renewal["Amount"], renewal["EffectDt"], renewal["DueDt"], renewal["AcMastId"] });
                 Start.Tool(f, "REFRESH");
@@ -204,7 +203,7 @@ namespace LoanUI.Tests
                 C<UCDateTimeEditor>(f, "dtDueDt").Value = missing == "due date" ? "2026-12-01" : "2027-11-30";
                 Start.Tool(f, "SAVE");
                 Assert.Equal(message, d.Texts.LastOrDefault());
-                Assert.Equal(message == null, Row("SELECT * FROM LimitCCLDet WHERE AcMastId = @p0 AND DueDt = '2027-11-30'", acc) != null);
+                Assert.Equal(message == null, Start.Row("SELECT * FROM LimitCCLDet WHERE AcMastId = @p0 AND DueDt = '2027-11-30'", acc) != null);
             }
         }
 
@@ -230,8 +229,8 @@ namespace LoanUI.Tests
                         Assert.Equal(names[i], C<UCComboBox>(form, combos[i]).Text);
                     }
                 });
-                DataRow loan = Row("SELECT LnSourceId, LnPurpId, NpaExRisId FROM Loan WHERE AcMastId = @p0", f.displayID);
-                Assert.Equal(new[] { "#LNSOURCE", "#LNPURPOSE", "#AQ404" }.Select((list, i) => Row("SELECT AllMastId FROM Allmast WHERE AllSuperId = @p0 AND Name = @p1", list, names[i])[0]),
+                DataRow loan = Start.Row("SELECT LnSourceId, LnPurpId, NpaExRisId FROM Loan WHERE AcMastId = @p0", f.displayID);
+                Assert.Equal(new[] { "#LNSOURCE", "#LNPURPOSE", "#AQ404" }.Select((list, i) => Start.Row("SELECT AllMastId FROM Allmast WHERE AllSuperId = @p0 AND Name = @p1", list, names[i])[0]),
                     new[] { loan["LnSourceId"], loan["LnPurpId"], loan["NpaExRisId"] });
             }
         }

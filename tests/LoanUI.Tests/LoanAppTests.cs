@@ -13,7 +13,6 @@ namespace LoanUI.Tests
     public class LoanAppTests
     {
         static T C<T>(Form f, string name) { return Start.Get<T>(f, name); }
-        static DataRow Row(string sql, params object[] args) { return Db.getTable(sql, args).Rows.Cast<DataRow>().FirstOrDefault(); }
 
         static LoanAppMastDetail OpenNew(WinUI.MDIForm mdi) { return Start.Open<LoanAppMastDetail>(mdi, "#BLNLOANAPPNEW"); }
 
@@ -51,7 +50,7 @@ namespace LoanUI.Tests
                 Assert.True(C<UCCurrencyEditor>(f, "currencyIntRate").Enabled);
                 Start.Tool(f, "SAVE");
                 Assert.Equal(EntryEnum.View, f.entry);
-                DataRow ac = Row("SELECT * FROM AcMast a JOIN Loan l ON l.AcMastId = a.AcMastId JOIN AcExtra x ON x.AcMastId = a.AcMastId WHERE a.AcMastId = @p0", f.displayID);
+                DataRow ac = Start.Row("SELECT * FROM AcMast a JOIN Loan l ON l.AcMastId = a.AcMastId JOIN AcExtra x ON x.AcMastId = a.AcMastId WHERE a.AcMastId = @p0", f.displayID);
                 Assert.Equal(new object[] { "#LAP", 3, "L01-00000001", "LNSL", "#BLNLOANAPPNEW", 120050m, 13m, "DAIRY", 200000m },
                     new[] { ac["AcParentId"], ac["Type"], ac["PartyMastId"], ac["RefAcMastId"], ac["Mid"], ac["SancAmt"], ac["IntRate"], ac["LnPurpDesc"], ac["InstAmt"] });
                 Assert.Equal("LOAN APPLICATIN PRINT MASTER.  No.: " + ac["Account"], f.Text);
@@ -99,7 +98,7 @@ namespace LoanUI.Tests
                 C<UCCurrencyEditor>(f, "currencySancAmt").Value = 90000;
                 Start.Tool(f, "SAVE");
                 Assert.Equal(EntryEnum.View, f.entry);
-                DataRow ac = Row("SELECT * FROM AcMast a JOIN Loan l ON l.AcMastId = a.AcMastId WHERE a.AcMastId = @p0", f.displayID);
+                DataRow ac = Start.Row("SELECT * FROM AcMast a JOIN Loan l ON l.AcMastId = a.AcMastId WHERE a.AcMastId = @p0", f.displayID);
                 Assert.Equal(new object[] { "LNPL", 90000m, "#LAP" }, new[] { ac["RefAcMastId"], ac["SancAmt"], ac["AcParentId"] });
             }
         }
@@ -134,7 +133,7 @@ namespace LoanUI.Tests
                     Start.Tool(f, "DELETE");
                     Assert.Equal(new[] { "Delete this entry ?", "Cannot Delete" }, dialogs.Texts);
                 }
-                Assert.NotNull(Row("SELECT * FROM AcMast WHERE AcMastId = @p0", f.displayID));
+                Assert.NotNull(Start.Row("SELECT * FROM AcMast WHERE AcMastId = @p0", f.displayID));
             }
         }
 
@@ -164,7 +163,7 @@ namespace LoanUI.Tests
                 Start.Tool(f, "SAVE");
                 Assert.Equal(message, dialogs.Texts.Last());
                 Assert.Equal(EntryEnum.Add, f.entry);
-                Assert.Null(Row("SELECT * FROM AcMast WHERE PartyMastId = 'L01-00000003' AND AcParentId = '#LAP'"));
+                Assert.Null(Start.Row("SELECT * FROM AcMast WHERE PartyMastId = 'L01-00000003' AND AcParentId = '#LAP'"));
             }
         }
 

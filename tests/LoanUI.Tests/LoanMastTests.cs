@@ -15,7 +15,6 @@ namespace LoanUI.Tests
     {
         static T C<T>(Form f, string name) { return Start.Get<T>(f, name); }
         static void On(Form f, string handler) { Start.Call(f, handler, null, EventArgs.Empty); }
-        static DataRow Row(string sql, params object[] args) { return Db.getTable(sql, args).Rows.Cast<DataRow>().FirstOrDefault(); }
 
         /// <summary>Fills a new account as the user does (head, section, number, customer, sanction) and saves it.</summary>
         static string AddLoan(LoanMastDetail f, string head, string vcNo, string party = "L01-00000001")
@@ -59,13 +58,13 @@ namespace LoanUI.Tests
                 Start.Tool(f, "SAVE");
                 Assert.Equal(EntryEnum.View, f.entry);
                 Assert.Equal("LOAN MASTER, A/c No.: 401", f.Text);
-                DataRow ac = Row("SELECT * FROM LoanViewAll a JOIN Loan l ON l.AcMastId = a.AcMastId WHERE a.AcMastId = @p0", f.displayID);
+                DataRow ac = Start.Row("SELECT * FROM LoanViewAll a JOIN Loan l ON l.AcMastId = a.AcMastId WHERE a.AcMastId = @p0", f.displayID);
                 Assert.Equal(new object[] { "LNJL", "401", "L01-00000001", 50000m, 9.5m, 0.75m, 10.25m, 1, 1 },
                     new[] { ac["AcParentId"], ac["Account"], ac["PartyMastId"], ac["SancAmt"], ac["AcHdIntRate"], ac["DiscriIntRate"], ac["IntRate"], ac["TotBags"], ac["SecurityType"] });
-                DataRow repay = Row("SELECT * FROM RPayMast WHERE FactAcmastId = @p0", f.displayID);
+                DataRow repay = Start.Row("SELECT * FROM RPayMast WHERE FactAcmastId = @p0", f.displayID);
                 Assert.Equal(new DateTime(2027, 5, 1), repay["FirstDt"]);
                 Assert.Equal(12, repay["IntwlPrd"]);
-                Assert.Equal("#BLNLOANMASTNEW", Row("SELECT Mid FROM AcMast WHERE AcMastId = @p0", f.displayID)[0]);
+                Assert.Equal("#BLNLOANMASTNEW", Start.Row("SELECT Mid FROM AcMast WHERE AcMastId = @p0", f.displayID)[0]);
             }
         }
 
@@ -106,7 +105,7 @@ namespace LoanUI.Tests
                 try
                 {
                     var f = OpenNew(mdi);
-                    Assert.Equal(Row("SELECT MAX(AcMastId) FROM AcSub WHERE AcSuperId = '#ACMASLOANSASSET' AND Type = 3")[0], f.displayID);
+                    Assert.Equal(Start.Row("SELECT MAX(AcMastId) FROM AcSub WHERE AcSuperId = '#ACMASLOANSASSET' AND Type = 3")[0], f.displayID);
                     Assert.Equal(EntryEnum.View, f.entry);
                 }
                 finally
@@ -136,7 +135,7 @@ namespace LoanUI.Tests
                 C<UCTextEditor>(f, "txtLnPurpDesc").Text = "SHOP";
                 Start.Tool(f, "SAVE");
                 Assert.Equal(EntryEnum.View, f.entry);
-                DataRow loan = Row("SELECT * FROM Loan WHERE AcMastId = @p0", id);
+                DataRow loan = Start.Row("SELECT * FROM Loan WHERE AcMastId = @p0", id);
                 Assert.Equal(80000m, loan["SancAmt"]);
                 Assert.Equal("SHOP", loan["LnPurpDesc"]);
                 Assert.Equal(1, Db.getTable("SELECT * FROM RPayMast WHERE FactAcmastId = @p0", id).Rows.Count);
@@ -164,14 +163,14 @@ namespace LoanUI.Tests
                     Start.Tool(f, "NEXT");
                     Assert.Equal("This is the last entry", dialogs.Texts.Last());
                     Start.Tool(f, "FIRST");
-                    Assert.Equal("LNSL", Row("SELECT AcParentId FROM AcMast WHERE AcMastId = @p0", f.displayID)[0]);
+                    Assert.Equal("LNSL", Start.Row("SELECT AcParentId FROM AcMast WHERE AcMastId = @p0", f.displayID)[0]);
                     Assert.True(string.CompareOrdinal(f.displayID, first) <= 0);
 
                     Start.Tool(f, "FIND");
                     var list = Start.Last<LoanMastList>();
                     Assert.Same(f, list.childForm);
                     var grid = C<UCUltraGrid>(list, "gridFindresult");
-                    Assert.All(grid.Rows, r => Assert.Equal("LNSL", Row("SELECT AcParentId FROM AcMast WHERE AcMastId = @p0", r.Cells["AcMastId"].Text)[0]));
+                    Assert.All(grid.Rows, r => Assert.Equal("LNSL", Start.Row("SELECT AcParentId FROM AcMast WHERE AcMastId = @p0", r.Cells["AcMastId"].Text)[0]));
                     grid.ActiveRow = grid.Rows.First(r => r.Cells["AcMastId"].Text == first);
                     Start.Call(list, "gridFindresult_KeyPress", grid, new KeyPressEventArgs('\r'));
                     Assert.Equal(first, f.displayID);
@@ -181,7 +180,7 @@ namespace LoanUI.Tests
                 {
                     Start.Tool(f, "DELETE");
                     Assert.Equal(new[] { "Delete this entry ?", "Cannot Delete" }, dialogs.Texts);
-                    Assert.NotNull(Row("SELECT * FROM AcMast WHERE AcMastId = @p0", first));
+                    Assert.NotNull(Start.Row("SELECT * FROM AcMast WHERE AcMastId = @p0", first));
                 }
             }
         }
@@ -205,10 +204,10 @@ namespace LoanUI.Tests
                 }))
                     On(f, "buttonNewParty_Click");
                 string party = C<PartyNo>(f, "partyNo1").searchedValue;
-                Assert.Equal("SAVITRI NEW", Row("SELECT Name FROM PartyMast WHERE PartyMastId = @p0", party)[0]);
+                Assert.Equal("SAVITRI NEW", Start.Row("SELECT Name FROM PartyMast WHERE PartyMastId = @p0", party)[0]);
                 Assert.Equal("SAVITRI NEW", C<UCTextEditor>(f, "txtName").Text);
                 using (Start.Answer()) AddLoan(f, "LNJL", "901", party);
-                Assert.Equal(party, Row("SELECT PartyMastId FROM AcMast WHERE AcMastId = @p0", f.displayID)[0]);
+                Assert.Equal(party, Start.Row("SELECT PartyMastId FROM AcMast WHERE AcMastId = @p0", f.displayID)[0]);
 
                 using (Start.Handle(dialog =>
                 {
@@ -236,7 +235,7 @@ namespace LoanUI.Tests
                 Assert.Equal(new DateTime(2031, 5, 1), C<UCDateTimeEditor>(f, "dtFirstDt").Value);
                 Start.Tool(f, "SAVE");
                 Assert.Equal("LOAN BORROWING MASTER, A/c No.: BR/1", f.Text);
-                Assert.Equal("#BLNBRLOAN", Row("SELECT Mid FROM AcMast WHERE AcMastId = @p0", f.displayID)[0]);
+                Assert.Equal("#BLNBRLOAN", Start.Row("SELECT Mid FROM AcMast WHERE AcMastId = @p0", f.displayID)[0]);
             }
         }
 
@@ -268,7 +267,7 @@ namespace LoanUI.Tests
                 Start.Tool(f, "SAVE");
                 Assert.Equal(message, dialogs.Texts.Last());
                 Assert.Equal(EntryEnum.Add, f.entry);
-                Assert.Null(Row("SELECT * FROM AcMast WHERE PartyMastId = 'L01-00000002' AND AcParentId = 'LNJL' AND VcNo = 951"));
+                Assert.Null(Start.Row("SELECT * FROM AcMast WHERE PartyMastId = 'L01-00000002' AND AcParentId = 'LNJL' AND VcNo = 951"));
             }
         }
 
@@ -321,9 +320,9 @@ namespace LoanUI.Tests
                     Assert.False(C<UCTextEditor>(f, "txtVcNo").Enabled);
                     Assert.Equal("GA", C<UCTextEditor>(f, "txtPfix").Text);
                     Start.Tool(f, "SAVE");
-                    Assert.Equal("GA/1", Row("SELECT Account FROM AcMast WHERE AcMastId = @p0", f.displayID)[0]);
+                    Assert.Equal("GA/1", Start.Row("SELECT Account FROM AcMast WHERE AcMastId = @p0", f.displayID)[0]);
                     AddLoan(f, "LNJL", null);
-                    Assert.Equal("GA/2", Row("SELECT Account FROM AcMast WHERE AcMastId = @p0", f.displayID)[0]);
+                    Assert.Equal("GA/2", Start.Row("SELECT Account FROM AcMast WHERE AcMastId = @p0", f.displayID)[0]);
                 }
             }
             finally

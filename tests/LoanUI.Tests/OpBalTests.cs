@@ -15,7 +15,6 @@ namespace LoanUI.Tests
     {
         static T C<T>(Form f, string name) { return Start.Get<T>(f, name); }
         static void On(Form f, string handler) { Start.Call(f, handler, null, EventArgs.Empty); }
-        static DataRow Row(string sql, params object[] args) { return Db.getTable(sql, args).Rows.Cast<DataRow>().FirstOrDefault(); }
         static decimal Num(Form f, string name) { return C<UCCurrencyEditor>(f, name).Value; }
 
         /// <summary>An account of the head sanctioned on 2019-04-01: 100000 at 12%, penal 2%. Its id sorts before the ids the program gives ("L01-..."), so the "last account" of other tests stays theirs.</summary>
@@ -81,7 +80,7 @@ namespace LoanUI.Tests
 
                 Assert.Empty(d.Texts);
                 Assert.Equal(EntryEnum.View, f.entry);
-                DataRow bill = Row("SELECT * FROM Billmast b JOIN BillOp o ON o.BillMastId = b.BillMastId WHERE b.BillMastId = @p0", f.displayID);
+                DataRow bill = Start.Row("SELECT * FROM Billmast b JOIN BillOp o ON o.BillMastId = b.BillMastId WHERE b.BillMastId = @p0", f.displayID);
                 Assert.Equal(new object[] { "#BLNOPBAL", "#30", "#30OB", "OB", new DateTime(2020, 3, 31), 61433.56m, 60000m, 90000m, 1183.56m, new DateTime(2020, 1, 31), 1 },
                     new[] { bill["Mid"], bill["VcTypeId"], bill["VcTypeSubId"], bill["Pfix"], bill["Dt"], bill["TotDr"], bill["Amount"], bill["IssueAmt"], bill["IntAmt"], bill["LastTranDt"], bill["DrCrType"] });
                 Assert.True((int)bill["Vcno"] > 0);
@@ -140,7 +139,7 @@ namespace LoanUI.Tests
                     Start.Tool(f, "DELETE");
                     Assert.Equal(new[] { "Delete this entry ?" }, d.Texts);
                     Assert.True(f.IsDisposed);
-                    Assert.Null(Row("SELECT * FROM BillOp WHERE BillMastId = @p0", id));
+                    Assert.Null(Start.Row("SELECT * FROM BillOp WHERE BillMastId = @p0", id));
                     Assert.Equal(0m, Balance(acc));
                 }
             }
@@ -216,7 +215,7 @@ namespace LoanUI.Tests
                 Assert.Equal(message == null ? new string[0] : new[] { message }, d.Texts);
                 if (message == null) Assert.Contains("The opening balance of this A/c. is already entered", C<Control>(f, "txtErrorDatas").Text);
                 Assert.Equal(EntryEnum.Add, f.entry);
-                Assert.Null(Row("SELECT * FROM Billmast WHERE BillMastId = @p0", C<DataSet>(f, "lnOpBalDS").Tables["Billmast"].Rows[0]["BillMastId"]));
+                Assert.Null(Start.Row("SELECT * FROM Billmast WHERE BillMastId = @p0", C<DataSet>(f, "lnOpBalDS").Tables["Billmast"].Rows[0]["BillMastId"]));
             }
         }
 
