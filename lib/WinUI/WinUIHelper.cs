@@ -137,10 +137,12 @@ namespace WinUI
             grid.DisplayLayout.Override.CellClickAction = CellClickAction.RowSelect;
         }
 
-        /// <summary>A report grid with totals (its summaries): rows are shown, not edited.</summary>
+        /// <summary>A report grid with totals (its summaries): rows are shown, not edited; a click does what the designer set.</summary>
         public static void setReportGridSummaryStyle(UltraGrid grid)
         {
+            CellClickAction click = grid.DisplayLayout.Override.CellClickAction;
             setReportGridStyle(grid);
+            grid.DisplayLayout.Override.CellClickAction = click;
         }
 
         private static DataTable tableOf(object dataSource, string dataMember)

@@ -126,23 +126,19 @@ namespace LoanUI.Tests
             {
                 var f = Start.Open<LnIntCalculator>(mdi, "#BLNMULTICAL");
                 var grid = Start.Get<UCUltraGrid>(f, "gridMultiBalIntCalc");
-                Action<UltraGridRow, string, object> edit = (row, key, value) =>
-                {
-                    grid.ActiveCell = row.Cells[key];
-                    row.Cells[key].Value = value;
-                    Start.Call(f, "gridMultiBalIntCalc_AfterExitEditMode", grid, EventArgs.Empty);
-                };
-                UltraGridRow first = grid.ActiveRow;
-                edit(first, "AMOUNT", 50000m); edit(first, "FDT", new DateTime(2026, 1, 1)); edit(first, "TDT", new DateTime(2026, 1, 11)); edit(first, "INTRATE", 9m);
-                Assert.Equal(new object[] { 10, 123.29m, 500000m }, new[] { first.Cells["DIFDAYS"].Value, Math.Round((decimal)first.Cells["INTAMOUNT"].Value, 2), first.Cells["PRODUCT"].Value });
+                Func<int, int, string> date = (m, d) => new DateTime(2026, m, d).ToString("d");
+                Start.Type(grid, 0, "AMOUNT", "75000"); Start.Type(grid, 0, "FDT", date(4, 1)); Start.Type(grid, 0, "TDT", date(5, 15)); Start.Type(grid, 0, "INTRATE", "8.5");
+                UltraGridRow first = grid.Rows[0];
+                Assert.Equal(new object[] { 44, 768.49m, 3300000m }, new[] { first.Cells["DIFDAYS"].Value, Math.Round((decimal)first.Cells["INTAMOUNT"].Value, 2), first.Cells["PRODUCT"].Value });
 
-                grid.PerformAction(UltraGridAction.AddNewRow);
-                UltraGridRow next = grid.ActiveRow;
-                Assert.Equal(new object[] { new DateTime(2026, 1, 11), 9m }, new[] { next.Cells["FDT"].Value, next.Cells["INTRATE"].Value });
-                edit(next, "AMOUNT", 20000m); edit(next, "TDT", new DateTime(2026, 1, 31));
-                Assert.Equal(new object[] { 20, 98.63m, 400000m }, new[] { next.Cells["DIFDAYS"].Value, Math.Round((decimal)next.Cells["INTAMOUNT"].Value, 2), next.Cells["PRODUCT"].Value });
+                Start.Type(grid, 1, "AMOUNT", "40000"); Start.Type(grid, 1, "FDT", date(5, 15)); Start.Type(grid, 1, "TDT", date(6, 30)); Start.Type(grid, 1, "INTRATE", "10");
+                UltraGridRow next = grid.Rows[1];
+                Assert.Equal(new object[] { 46, 504.11m, 1840000m }, new[] { next.Cells["DIFDAYS"].Value, Math.Round((decimal)next.Cells["INTAMOUNT"].Value, 2), next.Cells["PRODUCT"].Value });
                 string sums = Start.Get<Label>(grid, "footer").Text;
-                Assert.Contains("221.92", sums); Assert.Contains(": 30", sums); Assert.Contains("900000.00", sums);
+                Assert.Contains("1272.60", sums); Assert.Contains(": 90", sums); Assert.Contains("5140000.00", sums);
+
+                Start.Type(grid, 2, "AMOUNT", "10000");
+                Assert.Equal(new object[] { new DateTime(2026, 6, 30), 10m }, new[] { grid.Rows[2].Cells["FDT"].Value, grid.Rows[2].Cells["INTRATE"].Value });
             }
         }
 

@@ -69,7 +69,7 @@ namespace LoanUI.Tests
             return dmd;
         }
 
-        /// <summary>Adds demand rows "column,amount type,amount,receipt order,print order;..." (an empty part is no value).</summary>
+        /// <summary>Adds demand rows "column,amount type,amount,receipt order,print order;..." typed into the cells (an empty part is left as it is: the amount of a type that fixes it).</summary>
         static void AddRows(PaySalDmdMastDetail dmd, string rows)
         {
             UCUltraGrid grid = Start.Get<UCUltraGrid>(dmd, "gridPaySalDmdDet");
@@ -79,7 +79,7 @@ namespace LoanUI.Tests
                 Assert.True(grid.PerformAction(UltraGridAction.AddNewRow));
                 string[] values = row.Split(',');
                 for (int i = 0; i < columns.Length; i++)
-                    grid.ActiveRow.Cells[columns[i]].Value = values[i] == "" ? (object)DBNull.Value : values[i];
+                    if (values[i] != "") Start.Type(grid, grid.ActiveRow.Index, columns[i], values[i]);
                 grid.ActiveRow.Cells["AcMastId"].Value = "LNSL";
                 grid.ActiveRow.Update();
             }
@@ -138,11 +138,12 @@ namespace LoanUI.Tests
             using (var mdi = Start.Main())
             {
                 PaySalDmdMastDetail dmd = NewSetting(mdi, "T13 SETTING", "T13-O1");
-                AddRows(dmd, "#PAYCOL1,2,0,1,1;#PAYCOL2,1,250,2,2");
+                AddRows(dmd, "#PAYCOL1,PRINCIPAL DEMAND,,1,1;#PAYCOL2,1,250,2,2");
                 using (var d = Start.Answer()) { Start.Tool(dmd, "SAVE"); Assert.Empty(d.Texts); }
                 string id = dmd.displayID;
                 Assert.Equal("T13-O1", Db.getScalar("SELECT PayOrgMastId FROM PaySalDmdMast WHERE PaySalDmdMastId = @p0 AND Name = 'T13 SETTING'", id));
                 Assert.Equal(250m, Db.getScalar("SELECT SUM(Amount) FROM PaySalDmdDet WHERE PaySalDmdMastId = @p0 HAVING COUNT(*) = 2", id));
+                Assert.Equal(2, Db.getScalar("SELECT AmountType FROM PaySalDmdDet WHERE PaySalDmdMastId = @p0 AND PaySalDmdColId = '#PAYCOL1'", id));
 
                 LnCommonList list = (LnCommonList)dmd.listForm;
                 dmd.Close();
@@ -209,11 +210,11 @@ namespace LoanUI.Tests
         [InlineData("", "T13-O1", "", "Enter Demand Ref.Name")]
         [InlineData("T13 RULES", null, "", "Select/Enter Org.Ref.ID.Number")]
         [InlineData("T13 RULES", "T13-O1", "#PAYCOL1,1,0,1,1", "Amount is not mentioned for Fixed Amount Type")]
-        [InlineData("T13 RULES", "T13-O1", "#PAYCOL1,2,0,,1", "Invalid Rcpt.Adjustment Order Settings")]
-        [InlineData("T13 RULES", "T13-O1", "#PAYCOL1,2,0,1,1;#PAYCOL2,2,0,1,2", "Duplicate Rcpt.Adjustment Order")]
-        [InlineData("T13 RULES", "T13-O1", "#PAYCOL1,2,0,1,", "Invalid Print Order Settings")]
-        [InlineData("T13 RULES", "T13-O1", "#PAYCOL1,2,0,1,1;#PAYCOL2,2,0,2,1", "Duplicate Print Order")]
-        [InlineData("T13 RULES", "T13-O1", "#PAYCOL1,4,0,1,1;#PAYCOL2,2,0,2,2", "Rcpt.Order should be Last Number (eg: 2)")]
+        [InlineData("T13 RULES", "T13-O1", "#PAYCOL1,2,,,1", "Invalid Rcpt.Adjustment Order Settings")]
+        [InlineData("T13 RULES", "T13-O1", "#PAYCOL1,2,,1,1;#PAYCOL2,2,,1,2", "Duplicate Rcpt.Adjustment Order")]
+        [InlineData("T13 RULES", "T13-O1", "#PAYCOL1,2,,1,", "Invalid Print Order Settings")]
+        [InlineData("T13 RULES", "T13-O1", "#PAYCOL1,2,,1,1;#PAYCOL2,2,,2,1", "Duplicate Print Order")]
+        [InlineData("T13 RULES", "T13-O1", "#PAYCOL1,4,0,1,1;#PAYCOL2,2,,2,2", "Rcpt.Order should be Last Number (eg: 2)")]
         [InlineData("T13 RULES", "T13-O1", "#PAYCOL1,4,0,1,1;#PAYCOL2,4,0,2,2", "Duplicate Column LOAN PRINCIPAL")]
         [InlineData("T13 RULES OK", "T13-O1", ",1,0,0,0;#PAYCOL1,4,0,1,1", null)]
         public void EachRuleOfADemandSettingRefusesItWithItsMessage(string name, string org, string rows, string message)

@@ -176,7 +176,7 @@ namespace Infragistics.Win.UltraWinGrid
                 foreach (UltraGridColumn c in order)
                 {
                     if (c.view == null || c.view is DataGridViewCheckBoxColumn != (c.DataType == typeof(bool)))
-                        c.view = c.DataType == typeof(bool) ? new DataGridViewCheckBoxColumn() : (DataGridViewColumn)new DataGridViewTextBoxColumn();
+                        c.view = c.DataType == typeof(bool) ? new DataGridViewCheckBoxColumn() : (DataGridViewColumn)new DataGridViewTextBoxColumn { CellTemplate = new TextCell() };
                     c.view.Name = c.Key;
                     c.view.Tag = c;
                     c.view.SortMode = DataGridViewColumnSortMode.NotSortable;
@@ -264,11 +264,9 @@ namespace Infragistics.Win.UltraWinGrid
                 e.Cancel = true;
                 return;
             }
-            if (cell == null)
-            {
-                cell = addRow().Cells[column];
-                setActive(cell.Row, cell);
-            }
+            // The cell an edit begins in is the active cell (in the template row, once it is added).
+            if (cell == null) cell = addRow().Cells[column];
+            setActive(cell.Row, cell);
             CancelEventArgs before = new CancelEventArgs();
             if (BeforeEnterEditMode != null) BeforeEnterEditMode(this, before);
             e.Cancel = before.Cancel;
@@ -340,6 +338,16 @@ namespace Infragistics.Win.UltraWinGrid
         {
             e.Cancel = true;
             if (e.Row.Index < source.Count) source.RemoveAt(e.Row.Index);
+        }
+
+        // Typed text reaches the grid as typed, which reads it by its column (a value list's
+        // item, else the column's type); the view would convert it by the type of the cell's value.
+        private class TextCell : DataGridViewTextBoxCell
+        {
+            public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+            {
+                return formattedValue;
+            }
         }
 
         // Enter, which the view takes for itself (moving to the next row), reaches the grid's
