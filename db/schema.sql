@@ -598,7 +598,7 @@ CREATE TABLE PartyPhoto (PartyMastId VARCHAR(40) PRIMARY KEY, Photo LONGBLOB, Si
 -- Loan and borrowing accounts with their head, customer and sanction.
 CREATE VIEW LoanViewAll AS
   SELECT a.AcMastId, a.AcParentId, h.AcSuperId, h.AcActId, h.Name AS AcParentName, a.Account, a.Pfix, a.VcNo, a.Sfix,
-    COALESCE(p.Name, a.Name) AS Name, a.PartyMastId, p.MemId, a.LocId, a.SecId, a.AcOpenDt, a.IsClosed, a.T,
+    COALESCE(p.Name, a.Name) AS Name, a.PartyMastId, p.MemId, a.LocId, a.SecId, a.AcOpenDt, a.IsClosed, a.T, a.RefAcMastId,
     l.SancDt, l.SancAmt, l.IntRate, l.PIntRate, l.IntType, l.IsMultiRepay, l.SecurityType, l.LoanType
   FROM AcMast a JOIN AcMast h ON h.AcMastId = a.AcParentId JOIN Loan l ON l.AcMastId = a.AcMastId
     LEFT JOIN PartyMast p ON p.PartyMastId = a.PartyMastId

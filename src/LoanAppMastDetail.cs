@@ -426,8 +426,8 @@ namespace LoanUI
             aForm.MdiParent = subAccountSelection.MdiParent;
             aForm.mid = subAccountSelection.mid;
             aForm.entityID = subAccountSelection.entityID;
-            ////passing the Detail Loan mast form, here it is fixed for a perticular mid
-            aForm.strDetailFormname = "LoanUI.LoanMastDetail";
+            ////passing the Detail Loan application form, here it is fixed for a perticular mid
+            aForm.strDetailFormname = "LoanUI.LoanAppMastDetail";
 
             BusinessRules.Account accBL = new BusinessRules.Account();
             string heading = accBL.getAcNameByID(subAccountSelection.entityID);

@@ -9,7 +9,8 @@ namespace LoanUI
 {
     /// <summary>
     /// The accounts of a loan head: entityID1, or entityID when the list comes from the head
-    /// selection. Opening a row (double click or Enter) shows LoanMastDetail on that account.
+    /// selection; a list that opens LoanAppMastDetail shows the applications (#LAP) made for the
+    /// head. Opening a row (double click or Enter) shows the detail form on that account.
     /// </summary>
     public partial class LoanMastList : BaseListForm
     {
@@ -27,7 +28,8 @@ namespace LoanUI
         protected override void find()
         {
             base.find();
-            gridFindresult.DataSource = new LoanMast().getLoanMastList(string.IsNullOrEmpty(entityID1) ? entityID : entityID1);
+            string head = string.IsNullOrEmpty(entityID1) ? entityID : entityID1;
+            gridFindresult.DataSource = strDetailFormname == "LoanUI.LoanAppMastDetail" ? new LoanMast().getLoanMastList("#LAP", head) : new LoanMast().getLoanMastList(head);
             WinUIHelper.setGridColsAlign(gridFindresult);
             ColumnsCollection cols = gridFindresult.DisplayLayout.Bands[0].Columns;
             cols["AcMastId"].Hidden = true;

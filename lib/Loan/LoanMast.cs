@@ -89,11 +89,11 @@ namespace Loan
             return Convert.ToDecimal(Db.getScalar("SELECT SancAmt FROM Loan WHERE AcMastId = @p0", acMastId) ?? 0m);
         }
 
-        /// <summary>The accounts of a head (AcMastId first), by number.</summary>
-        public DataSet getLoanMastList(string acParentId)
+        /// <summary>The accounts of a head (AcMastId first), by number; with refAcMastId, those made for that head (applications).</summary>
+        public DataSet getLoanMastList(string acParentId, string refAcMastId = null)
         {
             return Db.getDataSet("SELECT AcMastId, Account, Name, AcOpenDt, SancDt, SancAmt, IntRate, LocId FROM LoanViewAll WHERE AcParentId = @p0 "
-                + "ORDER BY Pfix, VcNo, Sfix", acParentId);
+                + (refAcMastId == null ? "" : "AND RefAcMastId = @p1 ") + "ORDER BY Pfix, VcNo, Sfix", acParentId, refAcMastId);
         }
 
         /// <summary>An account number as shown: prefix, number and suffix joined by '/', blank parts left out.</summary>

@@ -85,6 +85,41 @@ namespace LoanUI.Tests
         }
 
         [Fact]
+        public void ListsTheApplicationsOfTheHeadChosenAndOpensOneToModify()
+        {
+            using (var mdi = Start.Main())
+            using (Start.Answer())
+            {
+                string surety = AddApplication(mdi).displayID;
+                var f = OpenNew(mdi);
+                FillNew(f);
+                C<AcList>(f, "acListApplication").aclistValue = "LNPL";
+                Start.Tool(f, "SAVE");
+                string product = f.displayID;
+                Func<string, UCUltraGrid> listOf = head =>
+                {
+                    var selection = Start.Open<WinUI.SubAccountSelection>(mdi, "#BLNLOANAPP");
+                    C<AcList>(selection, "acList1").aclistValue = head;
+                    Start.Call(selection, "buttonGo_Click", null, EventArgs.Empty);
+                    return C<UCUltraGrid>(Start.Last<LoanMastList>(), "gridFindresult");
+                };
+                Assert.DoesNotContain(listOf("LNPL").Rows, r => r.Cells["AcMastId"].Text == surety);
+                var grid = listOf("LNSL");
+                Assert.DoesNotContain(grid.Rows, r => r.Cells["AcMastId"].Text == product);
+                grid.ActiveRow = grid.Rows.Single(r => r.Cells["AcMastId"].Text == surety);
+                Assert.Equal(new object[] { "RAMESH KUMAR", 120050m }, new[] { grid.ActiveRow.Cells["Name"].Value, grid.ActiveRow.Cells["SancAmt"].Value });
+                Start.Call(Start.Last<LoanMastList>(), "gridFindresult_KeyPress", grid, new KeyPressEventArgs('\r'));
+
+                f = Start.Last<LoanAppMastDetail>();
+                Assert.Equal(new object[] { surety, EntryEnum.View, "LNSL" }, new object[] { f.displayID, f.entry, C<AcList>(f, "acListApplication").aclistValue });
+                Start.Tool(f, "MODIFY");
+                C<UCCurrencyEditor>(f, "currencySancAmt").Value = 95000;
+                Start.Tool(f, "SAVE");
+                Assert.Equal(95000m, Db.getScalar("SELECT SancAmt FROM Loan WHERE AcMastId = @p0", surety));
+            }
+        }
+
+        [Fact]
         public void ModifiesAndSavesAnApplication()
         {
             using (var mdi = Start.Main())
