@@ -41,6 +41,22 @@ namespace LoanUI.Tests
 
         static LoanMastDetail OpenNew(WinUI.MDIForm mdi, string menuId = "#BLNLOANMASTNEW") { return Start.Open<LoanMastDetail>(mdi, menuId); }
 
+        [Theory]
+        [InlineData("#BLNLOANMASTNEW")]
+        [InlineData("#BLNLOANAPPNEW")]
+        public void OpensWithoutAQuestionAndAsksOnceWhenTheAccountTypeIsLeftBlank(string menuId)
+        {
+            using (var mdi = Start.Main())
+            using (var dialogs = Start.Answer(DialogResult.Yes))
+            {
+                var f = Start.Open<WinUI.Base_Forms.BaseForm>(mdi, menuId);
+                Assert.Empty(dialogs.Texts);
+                C<Control>(f, "partyNo1").Controls[0].Focus();
+                Application.DoEvents();
+                Assert.Equal(new[] { "Account Type is Blank,Continue ?" }, dialogs.Texts);
+            }
+        }
+
         [Fact]
         public void AddsALoanAccountWithItsHeadsRatesAndFirstRepaymentDateAndSavesIt()
         {

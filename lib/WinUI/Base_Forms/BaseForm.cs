@@ -80,9 +80,29 @@ namespace WinUI.Base_Forms
         public void showPermitted()
         {
             if (!permitted(mid, Text)) return;
+            quieted = new System.Collections.Generic.List<Control>();
             Show();
             if (WindowState == FormWindowState.Minimized) WindowState = FormWindowState.Normal;
             Activate();
+            foreach (Control c in quieted) c.CausesValidation = true;
+            quieted = null;
+        }
+
+        // Under Mono the control that Load focuses has the focus already when the MDI child is
+        // shown, and showing and activating the child validate it as if the user had left it: it
+        // validates nothing until showPermitted has shown the form.
+        private System.Collections.Generic.List<Control> quieted;
+
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            if (quieted == null) return;
+            for (Control c = ActiveControl; c != null; c = c is ContainerControl ? ((ContainerControl)c).ActiveControl : null)
+                if (c.CausesValidation)
+                {
+                    c.CausesValidation = false;
+                    quieted.Add(c);
+                }
         }
 
         /// <summary>Shows the form modally if the user may open it.</summary>
