@@ -293,13 +293,11 @@ INSERT INTO MenuMast (MenuId, ParentMenuId, MenuName, FormID, Loader, EntityID, 
   ('#BLNACQ2', '#BLNACQUERY', 'Loan Issued List', NULL, NULL, '', '', '#BLNAC2RID', 1),
   ('#BLNACQ3', '#BLNACQUERY', 'Loan Received List', NULL, NULL, '', '', '#BLNAC3RID', 2),
   ('#BLNACQ7', '#BLNACQUERY', 'Loan Issue and Recovery List', NULL, NULL, '', '', '#BLNAC7RID', 3),
-  ('#BLNACQLI1', '#BLNACQUERY', 'Loan Issue Register', NULL, NULL, '', '', '#LI1RID', 4),
-  ('#BLNACQLR1', '#BLNACQUERY', 'Loan Receipt Register', NULL, NULL, '', '', '#LR1RID', 5),
   ('#BLNBRACQUERY', '#BLOAN', 'Borrowing Transaction Reports', 'LoanUI.Query.LnAcQuery', 'loadMe', '#BORROWING', '', NULL, 92),
   ('#BLNBRACQ2', '#BLNBRACQUERY', 'Borrowing Repaid List', NULL, NULL, '', '', '#BLNAC2RID', 1),
   ('#BLNBRACQ3', '#BLNBRACQUERY', 'Borrowing Received List', NULL, NULL, '', '', '#BLNAC3RID', 2);
 INSERT INTO UserRights (UserId, MenuId) VALUES ('ADMIN', '#BLNACQUERY'), ('ADMIN', '#BLNACQ2'), ('ADMIN', '#BLNACQ3'), ('ADMIN', '#BLNACQ7'),
-  ('ADMIN', '#BLNACQLI1'), ('ADMIN', '#BLNACQLR1'), ('ADMIN', '#BLNBRACQUERY'), ('ADMIN', '#BLNBRACQ2'), ('ADMIN', '#BLNBRACQ3');
+  ('ADMIN', '#BLNBRACQUERY'), ('ADMIN', '#BLNBRACQ2'), ('ADMIN', '#BLNBRACQ3');
 
 -- Securities and details of a loan account (issue 9): deposits and an investment that loans may
 -- pledge, the kinds of other deposits, products, crops (loan usage items of the heads' class) and

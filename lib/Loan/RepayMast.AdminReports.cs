@@ -6,9 +6,15 @@ namespace Loan
 {
     public partial class RepayMast
     {
-        /// <summary>The instalments (AcMastId, Dt, Amount) of each account's latest schedule that has instalments (a re-schedule replaces the earlier one).</summary>
-        internal const string latestInstalments = "(SELECT s.AcMastId, d.Dt, d.Amount FROM RPayDet d JOIN RPayMast s ON s.RPayMastId = d.RPayMastId "
-            + "WHERE NOT EXISTS (SELECT 1 FROM RPayMast n JOIN RPayDet nd ON nd.RPayMastId = n.RPayMastId WHERE n.AcMastId = s.AcMastId AND n.RPayMastId > s.RPayMastId))";
+        /// <summary>
+        /// The instalments (AcMastId, RPayDetId, RPayMastId, Dt, Amount) of each account's latest schedule that has
+        /// instalments (a re-schedule replaces the earlier one); an account with none repays in one sum: the
+        /// amount of the master's repayment terms (FactAcmastId the account) on their first date.
+        /// </summary>
+        internal const string latestInstalments = "(SELECT s.AcMastId, d.RPayDetId, d.RPayMastId, d.Dt, d.Amount FROM RPayDet d JOIN RPayMast s ON s.RPayMastId = d.RPayMastId "
+            + "WHERE NOT EXISTS (SELECT 1 FROM RPayMast n JOIN RPayDet nd ON nd.RPayMastId = n.RPayMastId WHERE n.AcMastId = s.AcMastId AND n.RPayMastId > s.RPayMastId) "
+            + "UNION ALL SELECT s.FactAcmastId, NULL, s.RPayMastId, s.FirstDt, s.RPayAmt FROM RPayMast s WHERE s.FactAcmastId IS NOT NULL AND s.FirstDt IS NOT NULL "
+            + "AND NOT EXISTS (SELECT 1 FROM RPayMast n JOIN RPayDet nd ON nd.RPayMastId = n.RPayMastId WHERE n.AcMastId = s.FactAcmastId))";
 
         /// <summary>Adds to each status row its loan's last due date (LastDueDt: the last instalment of its schedule).</summary>
         public void fillLoanLastDueDate(DataSet ds, string condi)

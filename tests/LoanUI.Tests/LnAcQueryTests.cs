@@ -223,12 +223,9 @@ namespace LoanUI.Tests
             using (var mdi = Start.Main())
             using (var dialogs = Start.Answer())
             {
-                var f = Open(mdi, "#LI1RID");
+                var f = Open(mdi, "#BLNAC3RID");
+                Assert.Equal(new[] { "#BLNAC2RID", "#BLNAC3RID", "#BLNAC7RID" }, C<TreeView>(f, "treeViewRepType").Nodes.Cast<TreeNode>().Select(n => n.Tag.ToString()));
                 var shown = Shown;
-                Start.Call(f, "buttonGo_Click", null, EventArgs.Empty);
-                Choose(C<TreeView>(f, "treeViewRepType"), "#LR1RID");
-                Start.Call(f, "buttonGo_Click", null, EventArgs.Empty);
-                Choose(C<TreeView>(f, "treeViewRepType"), "#BLNAC3RID");
                 Start.Call(f, "buttonGo_Click", null, EventArgs.Empty);
                 Pick(f, "cmbSecurityType", 5);
                 Start.Call(f, "buttonGo_Click", null, EventArgs.Empty);
@@ -238,7 +235,7 @@ namespace LoanUI.Tests
                 Start.Call(f, "buttonGo_Click", null, EventArgs.Empty);
                 C<AcList>(f, "acList1").aclistValue = null;
                 Start.Call(f, "buttonGo_Click", null, EventArgs.Empty);
-                Assert.Equal(new[] { "Not implimented", "Not implimented", "Select Security type", "With particualar-Productwise Report Under Development",
+                Assert.Equal(new[] { "Select Security type", "With particualar-Productwise Report Under Development",
                     "Enter Receipt upto date", "Enter From and To Date", "Select Loan Account Head" }, dialogs.Texts);
                 Assert.Same(shown, Shown);
                 Assert.Empty(Application.OpenForms.OfType<LnCommonReport>());

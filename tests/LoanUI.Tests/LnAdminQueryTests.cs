@@ -81,6 +81,26 @@ namespace LoanUI.Tests
 
         static object Parameter(string name) { return Report.ParameterFields[name].Value; }
 
+        /// <summary>A gold loan of 40000 with no schedule, repayable in one sum on 2020-12-01 and unpaid: overdue 2129 days on 30/09/2026, over 1550 by the norms.</summary>
+        [Fact]
+        public void NpaListCountsALoanRepaidInOneSumOverdueFromItsFirstRepaymentDate()
+        {
+            Db.run("INSERT IGNORE INTO AcMast (AcMastId, AcParentId, AcSuperId, Type, AcActId, Name, Account, HasSubAc) VALUES "
+                + "('T17-JL', '#ACMASLOANSASSET', '#ACMASLOANSASSET', 2, '#LJL', 'T17 GOLD LOANS', 'T17 GOLD LOANS', 1);"
+                + "INSERT IGNORE INTO AcMast (AcMastId, AcParentId, Type, Account, Pfix, VcNo, PartyMastId, AcOpenDt, LocId, SecId) VALUES "
+                + "('T17-G1', 'T17-JL', 3, 'JL/1', 'JL', 1, 'L01-00000001', '2019-12-01', 'L01', 'S01');"
+                + "INSERT IGNORE INTO Loan (AcMastId, SancDt, SancAmt, IntRate, SecurityType) VALUES ('T17-G1', '2019-12-01', 40000, 12, 1);"
+                + "INSERT IGNORE INTO Ledger (LedgerId, Dt, LocId, SecId, AcMastId, AcSubId, Dr, Cr) VALUES ('T17-LG1', '2019-12-01', 'L01', 'S01', 'T17-JL', 'T17-G1', 40000, 0);"
+                + "INSERT IGNORE INTO RPayMast (RPayMastId, AcParentId, AcMastId, FactAcmastId, Dt, FirstDt, RPayAmt, IntwlPrd) VALUES "
+                + "('T17-RG1', 'T17-JL', 'T17-G1', 'T17-G1', '2019-12-01', '2020-12-01', 40000, 12)");
+            using (var mdi = Start.Main())
+            {
+                var f = Open(mdi, "#BLNRANLY1RID");
+                C<AcList>(f, "acList1").aclistValue = "T17-JL";
+                Assert.Equal(new[] { "JL/1/DOUBTFUL-3/1/40000/2129" }, Go(f, "Account,PrdSlabName,IsNpa,TOTOD,ODDAYS"));
+            }
+        }
+
         [Fact]
         public void NpaListsClassifyTheOverdueAccountsByTheNormsOrTheSlabsAndShowTheNextReceipts()
         {

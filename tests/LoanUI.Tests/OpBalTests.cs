@@ -254,6 +254,27 @@ namespace LoanUI.Tests
             }
         }
 
+        /// <summary>
+        /// A gold loan of 80000 sanctioned on 2019-01-15 with no schedule, repayable in one sum on 2020-01-15 (the
+        /// master's terms), 60000 outstanding on 2020-03-31: 80000 due less 20000 repaid is overdue, with penal
+        /// interest from 2020-01-15: 60000 x 2% x 76 / 36500 = 249.86.
+        /// </summary>
+        [Fact]
+        public void ALoanRepaidInOneSumIsOverdueFromItsFirstRepaymentDate()
+        {
+            string acc = Account("A12-JL-ONE", "LNJL");
+            Db.run("UPDATE Loan SET SancDt = '2019-01-15', SancAmt = 80000 WHERE AcMastId = @p0;"
+                + "INSERT INTO RPayMast (RPayMastId, AcParentId, AcMastId, FactAcmastId, Dt, FirstDt, RPayAmt, IntwlPrd) VALUES (@p0, 'LNJL', @p0, @p0, '2019-01-15', '2020-01-15', 80000, 12)", acc);
+            using (var mdi = Start.Main())
+            using (Start.Answer())
+            {
+                var f = Start.Open<LnOpBalDetail>(mdi, "#BLNOPBAL");
+                Choose(f, "LNJL", acc);
+                Enter(f, 60000, null, "2020-01-31");
+                Assert.Equal(new[] { 60000m, 249.86m }, new[] { "currencyOdAmount", "currencyPIntDue" }.Select(n => Math.Round(Num(f, n), 2)));
+            }
+        }
+
         [Fact]
         public void TheCalculatorButtonsPutTheCalculatedInterestInTheDues()
         {
