@@ -182,7 +182,7 @@ namespace LoanUI
         /// <summary>The due date: the renewal date plus the period.</summary>
         private void dueDt_Inputs_Validated(object sender, EventArgs e)
         {
-            if (dtDt.Value != null && currencyIntwlPrd.Value != 0 && cmbIntwlPrdtype.Value != null)
+            if (dtDt.Value != null && currencyIntwlPrd.Value != 0 && cmbIntwlPrdtype.Value != null && cmbIntwlPrdtype.Value != DBNull.Value)
                 dtDueDt.Value = new LoanUIHelper().calcDueDate((DateTime)dtDt.Value, (int)currencyIntwlPrd.Value, cmbIntwlPrdtype.Value.ToString());
         }
     }

@@ -318,6 +318,7 @@ namespace LoanUI
         protected override void find()
         {
             if (listForm == null) { loadlistFromchild(base.MdiParent, this); }
+            else listForm.findAgain();
             base.find();
         }
 

@@ -148,6 +148,7 @@ namespace LoanUI.Tests
                     C<UCTextEditor>(dialog, "txtRefNo").Text = "R/19";
                     C<UCCurrencyEditor>(dialog, "currencyAmount").Value = 75000;
                     C<UCCurrencyEditor>(dialog, "currencyIntwlPrd").Value = 12;
+                    Start.Call(dialog, "dueDt_Inputs_Validated", null, EventArgs.Empty);
                     C<UCComboBox>(dialog, "cmbIntwlPrdtype").Value = 1;
                     Start.Call(dialog, "dueDt_Inputs_Validated", null, EventArgs.Empty);
                     Start.Tool(dialog, "SAVE");

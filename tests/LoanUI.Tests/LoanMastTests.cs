@@ -85,7 +85,7 @@ namespace LoanUI.Tests
         }
 
         [Fact]
-        public void OpensAnAccountThroughTheHeadSelectionAndTheList()
+        public void OpensAnAccountThroughTheHeadSelectionAndTheListAndFindsItAgainAsSaved()
         {
             using (var mdi = Start.Main())
             using (Start.Answer())
@@ -107,6 +107,13 @@ namespace LoanUI.Tests
                 Assert.Equal(50000m, C<UCCurrencyEditor>(f, "currencySancAmt").Value);
                 Assert.Equal(new DateTime(2028, 5, 1), C<UCDateTimeEditor>(f, "dtFirstDt").Value);
                 Assert.Equal(5, C<UCComboBox>(f, "cmbSecurityType").Value);
+
+                Start.Tool(f, "MODIFY");
+                C<UCCurrencyEditor>(f, "currencySancAmt").Value = 90000;
+                Start.Tool(f, "SAVE");
+                Start.Tool(f, "FIND");
+                Assert.Same(list, Start.Last<LoanMastList>());
+                Assert.Equal(90000m, grid.Rows.First(r => r.Cells["AcMastId"].Text == id).Cells["SancAmt"].Value);
             }
         }
 

@@ -72,6 +72,12 @@ namespace WinUI.Base_Forms
             Activate();
         }
 
+        /// <summary>The list's Find for its detail form: the list brought forward with its rows read again.</summary>
+        public void findAgain()
+        {
+            find();
+        }
+
         /// <summary>Called with the id of the row being opened: keeps the rows the list shows (listDS) for the detail form.</summary>
         protected virtual void nextSql(string strDisplayID)
         {
