@@ -318,7 +318,6 @@ namespace LoanUI
         protected override void find()
         {
             if (listForm == null) { loadlistFromchild(base.MdiParent, this); }
-            else listForm.findAgain();
             base.find();
         }
 

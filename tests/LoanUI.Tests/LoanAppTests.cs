@@ -58,7 +58,7 @@ namespace LoanUI.Tests
         }
 
         [Fact]
-        public void FindsTheApplicationAgainAndShowsItWithItsApplicant()
+        public void FindsTheApplicationAgainAndShowsItWithItsApplicantThenAsSaved()
         {
             using (var mdi = Start.Main())
             using (Start.Answer())
@@ -81,6 +81,13 @@ namespace LoanUI.Tests
                 Assert.Equal("RAMESH KUMAR", C<UCTextEditor>(f, "txtName").Text);
                 Assert.Equal("SH/1", C<UCTextEditor>(f, "txtMemberNo").Text);
                 Assert.StartsWith("LOAN APPLICATIN PRINT MASTER.", f.Text);
+
+                Start.Tool(f, "MODIFY");
+                C<UCCurrencyEditor>(f, "currencySancAmt").Value = 80000;
+                Start.Tool(f, "SAVE");
+                Start.Tool(f, "FIND");
+                Assert.Same(list, Start.Last<LoanMastList>());
+                Assert.Equal(80000m, grid.Rows.First(r => r.Cells["AcMastId"].Text == id).Cells["SancAmt"].Value);
             }
         }
 

@@ -188,12 +188,11 @@ namespace WinUI.Base_Forms
             view();
         }
 
-        /// <summary>Shows the list this form was opened from.</summary>
+        /// <summary>Shows the list this form was opened from, its rows read again (the list's own Find).</summary>
         protected virtual void find()
         {
             if (listForm == null || listForm.IsDisposed) return;
-            listForm.Show();
-            listForm.Activate();
+            listForm.findAgain();
         }
 
         /// <summary>Commits the edits in progress (grids, bound rows) to the data before the form saves it.</summary>
