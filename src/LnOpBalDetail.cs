@@ -562,7 +562,7 @@ namespace LoanUI
             bmRow["Vcno"] = txtVcno.Text.ToString().Trim() == string.Empty ? "0" : txtVcno.Text;
             bmRow["Sfix"] = txtSfix.Text;
 
-            bmRow["Dt"] = Common.Utility.CleanDate(DateTimeDt.Value.ToString());
+            bmRow["Dt"] = DateTimeDt.Value == null ? (object)System.DBNull.Value : Common.Utility.CleanDate(DateTimeDt.Value.ToString());
             bmRow["SecId"] = cmbSecId.Value;
             bmRow["mid"] = mid;
             bmRow["VoFormType"] = 4;
@@ -689,13 +689,13 @@ namespace LoanUI
                                 if ( dr == DialogResult.Ignore)
                                 {
                                     // Ignore passes the record on for approval instead of saving
-                                    // it directly. The form then starts a new blank entry and
-                                    // returns early, so the refresh after save, the stored
-                                    // defaults and the grid rebind at the end of this method are
-                                    // all skipped.
+                                    // it directly. The form rebinds the grid, starts a new blank
+                                    // entry and returns early, so the refresh after save and the
+                                    // stored defaults at the end of this method are skipped.
                                     Loan.LnOpBal post = new Loan.LnOpBal();
                                     post.postAnyWay(lnOpBalDS, this.entry);
                                     WinUIHelper.msgbox("Record has transferred for Approval");
+                                    setUltraGrid();
                                     add();
                                     return;
                                 }

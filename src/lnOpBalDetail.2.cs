@@ -66,6 +66,12 @@ namespace LoanUI
                 currencyTotIssueAmout.Focus();
                 return false;
             }
+            if (DateTimeDt.Value == null)
+            {
+                WinUIHelper.msgbox("Enter Date");
+                DateTimeDt.Focus();
+                return false;
+            }
             // The sanction date must not fall after the book beginning date.
             if (DateTime.Parse(dateTimeSancDate.Value.ToString() ) > DateTime.Parse(DateTimeDt.Value.ToString()))
             {
