@@ -132,9 +132,9 @@ namespace LoanUI
             drLoan["IntType"] = this.cmbIntType.Value == null ? (object)0 : cmbIntType.Value;
             drLoan["SecurityType"] = this.cmbSecurityType.Value == null ? (object)0 : cmbSecurityType.Value;
             drLoan["LoanType"] = this.cmbLoantype.Value == null ? (object)0 : cmbLoantype.Value;
-			// The bag count goes through a string to an int. A fractional or empty value throws
-			// here.
-			drLoan["TotBags"]=int.Parse(currencyTotBags.Value.ToString());
+			// The bag count goes through a string to an int. A fractional value is truncated; an
+			// empty value throws here.
+			drLoan["TotBags"]=(int)decimal.Parse(currencyTotBags.Value.ToString());
             drLoan["DPNNo"] = this.txtDpnNo.Text;
 
 			drLoan["LnSourceId"] = cmbLnSourceId.Value == null ? DBNull.Value : cmbLnSourceId.Value;
