@@ -220,9 +220,9 @@ namespace LoanUI
 
                                 decimal durationDec = currencyRpayIntwlPrd.Value;
 
-                                // int.Parse on the decimal's text throws if the interval holds a
-                                // fractional part, since "1.5" is not a valid integer string.
-                                int duration = int.Parse(durationDec.ToString());
+                                // The interval is converted numerically; any fractional part is
+                                // truncated to whole periods.
+                                int duration = decimal.ToInt32(durationDec);
 
                                 string period = cmbRpayIntwlPrdtype.Value.ToString();
 
