@@ -40,9 +40,16 @@ namespace LoanUI
                 drPayOrgMast["OrgClassCode"] = string.Empty;
             drPayOrgMast["PayOrgNo"] = txtPayOrgNo.Text;
             drPayOrgMast["Pfix"] = txtPfix.Text;
-            // A blank voucher number is stored as 0; non-numeric text throws FormatException out
-            // of save(), since this line runs before the try block.
-            drPayOrgMast["VcNo"] = String.IsNullOrEmpty(txtVcno.Text) ? 0 : int.Parse(txtVcno.Text.Trim());
+            // A blank voucher number is stored as 0; non-numeric text stops the save with a
+            // message, since this line runs before the try block.
+            int vcNo = 0;
+            if (!String.IsNullOrWhiteSpace(txtVcno.Text) && !int.TryParse(txtVcno.Text.Trim(), out vcNo))
+            {
+                WinUIHelper.msgbox("Invalid Voucher Number,Verify");
+                txtVcno.Focus();
+                return;
+            }
+            drPayOrgMast["VcNo"] = vcNo;
             drPayOrgMast["Sfix"] = txtSfix.Text;
             // Organisation class H has no parent reference, so an empty selection is stored as
             // DBNull rather than an empty string, which keeps the foreign key column null.
@@ -107,9 +114,16 @@ namespace LoanUI
             DataRow drPayOrgExtra = payOrgMastDS.Tables["PayOrgExtra"].Rows[0];
             // A blank wage-day type is stored as 0, which matches case "0" in
             // cmbWagedayType_ValueChanged, where the day count is hidden and cleared.
-            drPayOrgExtra["WagedayType"] = cmbWagedayType.Value == null ? 0 : int.Parse(cmbWagedayType.Value.ToString());
+            drPayOrgExtra["WagedayType"] = cmbWagedayType.Value == null || cmbWagedayType.Value == DBNull.Value ? 0 : int.Parse(cmbWagedayType.Value.ToString());
             // When the day count is hidden its text is emptied, so it is stored as 0 here.
-            drPayOrgExtra["WageDays"] = String.IsNullOrEmpty(txtWageDays.Text) ? 0 : int.Parse(txtWageDays.Text.Trim());
+            int wageDays = 0;
+            if (!String.IsNullOrWhiteSpace(txtWageDays.Text) && !int.TryParse(txtWageDays.Text.Trim(), out wageDays))
+            {
+                WinUIHelper.msgbox("Invalid Wage Days,Verify");
+                txtWageDays.Focus();
+                return;
+            }
+            drPayOrgExtra["WageDays"] = wageDays;
             drPayOrgExtra["Remark"] = txtRemark.Text;
 
             // EndCurrentEdit pushes pending edits from bound controls into the rows. It must run
@@ -165,10 +179,22 @@ namespace LoanUI
                                 ErrorList errorList = new ErrorList(errorData, (DataSet)payOrgMastDS);
                                 DialogResult result = errorList.ShowDialog();
                                 // OK retries the same insert or update; whether the retry succeeds
-                                // is decided by the business layer, and the outcome is handled by
-                                // the flgSaveToBiz check below.
+                                // is decided by the business layer. A failed retry unlocks the
+                                // columns and lists its errors; success is handled by the
+                                // flgSaveToBiz check below.
                                 if (result == DialogResult.OK)
+                                {
                                     flgSaveToBiz = saveToBusiness(errorData);
+                                    if (!flgSaveToBiz)
+                                    {
+                                        dataColMakeReadonly(false);
+                                        txtErrorDatas.Text = string.Empty;
+                                        foreach (DataRow errorRow in errorData.Tables[0].Rows)
+                                            txtErrorDatas.Text = txtErrorDatas.Text + errorRow["ErrorMsg"].ToString() + "\r\n";
+                                        if (txtErrorDatas.Text == string.Empty)
+                                            txtErrorDatas.Text = "Updation Failed";
+                                    }
+                                }
                                 if (result == DialogResult.Ignore)
                                 {
                                     // Ignore sends the record for approval instead of saving it,
