@@ -1099,6 +1099,7 @@ namespace LoanUI.Query
             else
             {
                 strAdvanceFilterString = null;
+                isCondiChanged = true;
             }
            
 
