@@ -44,7 +44,7 @@ public partial class LnStatusQuery :BaseQueryForm
 			{
 				// A security type outside "1" to "7" matches no case, so the empty data set
 				// created above is returned.
-				switch(( cmbSecurityType.Value).ToString())
+				switch(Convert.ToString(cmbSecurityType.Value))
 				{
 					case "1":
 					{
@@ -326,6 +326,7 @@ public partial class LnStatusQuery :BaseQueryForm
 			{
 				// Cancelling clears any earlier advanced filter instead of keeping it.
 				strAdvanceFilterString = null;
+				isCondiChanged = true;
 			}
 		}
 
