@@ -180,6 +180,7 @@ namespace LoanUI
 				if(myTempListDS.Tables[0].Rows.Count != 0)
 				{
 					myCurrencyManager.Position = 0;						
+					selRowIndex = myCurrencyManager.Position;
 					displayID = myTempListDS.Tables[0].Rows[0][this.baseTempFactTblFieldName].ToString();	
 					this.view();
 				}
@@ -257,6 +258,7 @@ namespace LoanUI
 				if(myTempListDS.Tables[0].Rows.Count != 0)
 				{
 					myCurrencyManager.Position = myCurrencyManager.Count - 1;										
+					selRowIndex = myCurrencyManager.Position;
 					displayID = myTempListDS.Tables[0].Rows[myCurrencyManager.Position][this.baseTempFactTblFieldName].ToString();	
 					this.view();
 				}
