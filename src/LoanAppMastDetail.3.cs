@@ -36,14 +36,21 @@ namespace LoanUI
 			drAccMast["SecId"]=cmbSecId.Value;
 			drAccMast["Pfix"]=txtPfix.Text;
 			// An empty voucher number is stored as 0. Any other text must parse as an int, or
-			// int.Parse throws before validation runs.
+			// the save stops with a message.
 			if (txtVcNo.Text == string.Empty)
 			{
 				drAccMast["Vcno"] = 0;
 			}
 			else
 			{
-				drAccMast["Vcno"] = int.Parse(txtVcNo.Text);
+				int vcNo;
+				if (!int.TryParse(txtVcNo.Text, out vcNo))
+				{
+					WinUIHelper.msgbox("Invalid Voucher Number,Verify");
+					txtVcNo.Focus();
+					return;
+				}
+				drAccMast["Vcno"] = vcNo;
 			}
 			drAccMast["Sfix"]=txtSfix.Text;
 			drAccMast["PartymastId"]=partyNo1.partyNoValue;
