@@ -236,6 +236,9 @@ namespace LoanUI.Tests
                 using (Start.Handle(d => { C<TextBox>(d, "txtName").Text = "meena"; C<Button>(d, "buttonOK").PerformClick(); }))
                     Start.Call(f, "buttonMORECONDI_Click", null, EventArgs.Empty);
                 Assert.Equal(new[] { "JL/4", "PL/1" }, Go(f));
+                using (Start.Handle(d => C<Button>(d, "buttonCancel").PerformClick()))
+                    Start.Call(f, "buttonMORECONDI_Click", null, EventArgs.Empty);
+                Assert.Equal(new[] { "JL/1", "JL/2", "JL/4", "PL/1" }, Go(f));
             }
         }
 

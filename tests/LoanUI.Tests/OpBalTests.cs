@@ -189,6 +189,7 @@ namespace LoanUI.Tests
         [InlineData("last receipt", "Enter Last Receipt Date")]
         [InlineData("last before sanction", "Last Transaction date is less than sanction date is not allowed,Verify Sanction/Last Transaction date")]
         [InlineData("interest date", "Enter Interest due from date")]
+        [InlineData("date", "Enter Date")]
         [InlineData("entered before", null)]
         public void RefusesAMissingOrWrongField(string missing, string message)
         {
@@ -209,6 +210,7 @@ namespace LoanUI.Tests
                     case "last receipt": C<UCDateTimeEditor>(f, "dateTimeLastTranDt").Value = null; break;
                     case "last before sanction": C<UCDateTimeEditor>(f, "dateTimeLastTranDt").Value = "2019-03-31"; break;
                     case "interest date": C<UCDateTimeEditor>(f, "dateTimeIntUptoDate").Value = null; break;
+                    case "date": C<UCDateTimeEditor>(f, "DateTimeDt").Value = null; break;
                     case "entered before": Db.run("INSERT INTO BillOp (BillOpId, BillMastId, AcSubId) VALUES ('A12-BO-R', 'A12-B-R', @p0)", acc); break;
                 }
                 Start.Tool(f, "SAVE");

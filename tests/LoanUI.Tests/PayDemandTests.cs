@@ -103,6 +103,8 @@ namespace LoanUI.Tests
                 Assert.False(Start.Get<UCTextEditor>(org, "txtVcno").Enabled);
                 Start.Get<UCComboBox>(org, "cmbWagedayType").Value = 2;
                 Assert.True(Start.Get<Label>(org, "labelAfterEOM").Visible);
+                Start.Get<UCTextEditor>(org, "txtWageDays").Text = "5 days";
+                using (var d = Start.Answer()) { Start.Tool(org, "SAVE"); Assert.Equal(new[] { "Invalid Wage Days,Verify" }, d.Texts); }
                 Start.Get<UCTextEditor>(org, "txtWageDays").Text = "5";
                 using (var d = Start.Answer()) { Start.Tool(org, "SAVE"); Assert.Empty(d.Texts); }
 

@@ -250,6 +250,11 @@ namespace LoanUI.Tests
                     f = Start.Last<RPayDetail>();
                     Start.Tool(f, "#Next");
                     Assert.Equal(first, f.displayID);
+                    foreach (string tool in new[] { "#First", "#Next" }) Start.Tool(f, tool);
+                    Assert.Equal(first, f.displayID);
+                    foreach (string tool in new[] { "#Previous", "#Last", "#Previous" }) Start.Tool(f, tool);
+                    Assert.NotEqual(first, f.displayID);
+                    Start.Tool(f, "#Next");
                     Start.Tool(f, "MODIFY");
                     Assert.Equal("Already Re-Repayment Shedule found,You can't modify this entry", d.Texts.Last());
                     Start.Tool(f, "DELETE");
