@@ -221,7 +221,7 @@ INSERT INTO MenuMast (MenuId, ParentMenuId, MenuName, FormID, Loader, EntityID, 
   ('#BLNREDBAL', '#BLOAN', 'Reducing Balance Interest Calculator', 'LoanUI.LnIntCalculator', 'loadMe', '#LNREDBAL', '', 73);
 INSERT INTO UserRights (UserId, MenuId) VALUES ('ADMIN', '#BLNINTCALC'), ('ADMIN', '#BLNEMICALC'), ('ADMIN', '#BLNMULTICAL'), ('ADMIN', '#BLNREDBAL');
 
--- Pay organisation and pay demand settings (issue 13)
+-- Pay organisation and pay demand settings
 -- The lists of pay organisations and of pay demand settings; under the first, the lookup forms
 -- they open (no menu items of their own: the rows give them their rights).
 INSERT INTO MenuMast (MenuId, ParentMenuId, MenuName, FormID, Loader, EntityID, EntityID1, SortNo) VALUES
@@ -237,7 +237,7 @@ INSERT INTO Allmast (AllMastId, AllSuperId, Name, NameK, Pfix, SecId, NoId, Sort
   ('#PAYORGTYPE1', '#PAYORGTYPE', 'GOVERNMENT', NULL, NULL, NULL, NULL, 1),
   ('#PAYORGTYPE2', '#PAYORGTYPE', 'PRIVATE', NULL, NULL, NULL, NULL, 2);
 
--- Loan account master (issue 8): the loan parameters of the heads; the menu rows of the loan
+-- Loan account master: the loan parameters of the heads; the menu rows of the loan
 -- accounts (list by head), a new loan account and the borrowings; the customer master they open.
 INSERT INTO LoanAct (AcMastId, IntRate, PIntRate, RIntRate, IntType, LnTermType, LnPriorityType, IsMultiRepay, IntwlPrd, IntwlPrdtype, RpayDate,
     IsDiscreationInterest, AllowZeroIntRate, NpaLnCode, LnSourceId) VALUES
@@ -255,7 +255,7 @@ INSERT INTO MenuMast (MenuId, ParentMenuId, MenuName, FormID, Loader, EntityID, 
   ('#BLNPARTY', '#BLNLOANMAST', 'Customers', 'ShareUI.PartyDetail', NULL, '', 1);
 INSERT INTO UserRights (UserId, MenuId) VALUES ('ADMIN', '#BLNLOANMAST'), ('ADMIN', '#BLNLOANMASTNEW'), ('ADMIN', '#BLNBRLOAN'), ('ADMIN', '#BLNPARTY');
 
--- Miscellaneous loan reports and the address reports (issue 15)
+-- Miscellaneous loan reports and the address reports
 -- The query form and its reports (ReportId: the report the form builds).
 INSERT INTO MenuMast (MenuId, ParentMenuId, MenuName, FormID, Loader, EntityID, EntityID1, ReportId, SortNo) VALUES
   ('#BLNMISCQUERY', '#BLOAN', 'Miscellaneous Loan Reports', 'LoanUI.Query.LnQuery', 'loadMe', '', '', NULL, 90),
@@ -270,7 +270,7 @@ INSERT INTO MenuMast (MenuId, ParentMenuId, MenuName, FormID, Loader, EntityID, 
 INSERT INTO UserRights (UserId, MenuId) VALUES ('ADMIN', '#BLNMISCQUERY'), ('ADMIN', '#BLNQADDR'), ('ADMIN', '#BLNQADD1'), ('ADMIN', '#BLNQRPAY'),
   ('ADMIN', '#BLNQINSU'), ('ADMIN', '#BLNQOMC'), ('ADMIN', '#BLNQLSBAC'), ('ADMIN', '#BLNQLNMAST'), ('ADMIN', '#BLNQSECU');
 
--- Loan application (issue 11): an application is a loan account (AcMast, AcExtra, Loan) under the
+-- Loan application: an application is a loan account (AcMast, AcExtra, Loan) under the
 -- head #LAP, RefAcMastId the loan head applied for; the head's loan parameters are the defaults.
 -- Menu rows: the list by loan head and a new application.
 INSERT INTO LoanAct (AcMastId) VALUES ('#LAP');
@@ -279,14 +279,14 @@ INSERT INTO MenuMast (MenuId, ParentMenuId, MenuName, FormID, Loader, EntityID, 
   ('#BLNLOANAPPNEW', '#BLOAN', 'Loan application', 'LoanUI.LoanAppMastDetail', 'loadMe', '', 21);
 INSERT INTO UserRights (UserId, MenuId) VALUES ('ADMIN', '#BLNLOANAPP'), ('ADMIN', '#BLNLOANAPPNEW');
 
--- Repayment schedule and re-schedule (issue 10): the schedule entry (the account picked on the form,
+-- Repayment schedule and re-schedule: the schedule entry (the account picked on the form,
 -- as a re-schedule; LoanMastDetail opens the same menu item on its account) and the re-schedule list.
 INSERT INTO MenuMast (MenuId, ParentMenuId, MenuName, FormID, Loader, EntityID, SortNo) VALUES
   ('#BLNRPAYMAST', '#BLOAN', 'Repayment schedules', 'LoanUI.RPayDetail', 'loadMe', '#RERPAYSHEDULE', 20),
   ('#BLNRERPAYSHEDULE', '#BLOAN', 'Repayment re-schedules', 'LoanUI.RPayDetail', 'loadList', '#RERPAYSHEDULE', 21);
 INSERT INTO UserRights (UserId, MenuId) VALUES ('ADMIN', '#BLNRPAYMAST'), ('ADMIN', '#BLNRERPAYSHEDULE');
 
--- Loan transaction reports (issue 16)
+-- Loan transaction reports
 -- The query form for loans and for borrowings, and their reports (ReportId: the report the form builds).
 INSERT INTO MenuMast (MenuId, ParentMenuId, MenuName, FormID, Loader, EntityID, EntityID1, ReportId, SortNo) VALUES
   ('#BLNACQUERY', '#BLOAN', 'Loan Transaction Reports', 'LoanUI.Query.LnAcQuery', 'loadMe', '', '', NULL, 91),
@@ -299,7 +299,7 @@ INSERT INTO MenuMast (MenuId, ParentMenuId, MenuName, FormID, Loader, EntityID, 
 INSERT INTO UserRights (UserId, MenuId) VALUES ('ADMIN', '#BLNACQUERY'), ('ADMIN', '#BLNACQ2'), ('ADMIN', '#BLNACQ3'), ('ADMIN', '#BLNACQ7'),
   ('ADMIN', '#BLNBRACQUERY'), ('ADMIN', '#BLNBRACQ2'), ('ADMIN', '#BLNBRACQ3');
 
--- Securities and details of a loan account (issue 9): deposits and an investment that loans may
+-- Securities and details of a loan account: deposits and an investment that loans may
 -- pledge, the kinds of other deposits, products, crops (loan usage items of the heads' class) and
 -- customers' bills; the member master the surety dialog opens.
 INSERT INTO AcMast (AcMastId, AcParentId, Type, Account, Name, Pfix, VcNo, PartyMastId, AcOpenDt, LocId, SecId) VALUES
@@ -329,14 +329,14 @@ INSERT INTO MenuMast (MenuId, ParentMenuId, MenuName, FormID, Loader, EntityID, 
   ('#BLNSHARE', '#BLNLOANMAST', 'Members', 'ShareUI.ShareDetail', NULL, '', 2);
 INSERT INTO UserRights (UserId, MenuId) VALUES ('ADMIN', '#BLNSHARE');
 
--- Stock verification (issue 14): of the gold loans' pledged items and of the other loans' (product
+-- Stock verification: of the gold loans' pledged items and of the other loans' (product
 -- loans); both list their verifications through LnCommonList "#LNSTOCKVFY".
 INSERT INTO MenuMast (MenuId, ParentMenuId, MenuName, FormID, Loader, EntityID, EntityID1, SortNo) VALUES
   ('#BLNSTOCKVFY', '#BLOAN', 'Jewel Loan Stock Verification', 'LoanUI.LnVerifyMastDetail', 'loadMe', '#LNSTOCKVFY', '#LJL', 40),
   ('#BLNSECSTOCKVFY', '#BLOAN', 'Loan Security Stock Verification', 'LoanUI.LnVerifyMastDetail', 'loadMe', '#LNSTOCKVFY', '#LPL', 41);
 INSERT INTO UserRights (UserId, MenuId) VALUES ('ADMIN', '#BLNSTOCKVFY'), ('ADMIN', '#BLNSECSTOCKVFY');
 
--- Loan opening balance (issue 12): the opening balances of loans and of borrowings, and the tools
+-- Loan opening balance: the opening balances of loans and of borrowings, and the tools
 -- of the usage class of the product loans.
 INSERT INTO MenuMast (MenuId, ParentMenuId, MenuName, FormID, Loader, EntityID, SortNo) VALUES
   ('#BLNOPBAL', '#BLOAN', 'Loan opening balance', 'LoanUI.LnOpBalDetail', 'loadMe', '#LNOP', 20),
@@ -344,7 +344,7 @@ INSERT INTO MenuMast (MenuId, ParentMenuId, MenuName, FormID, Loader, EntityID, 
 INSERT INTO UserRights (UserId, MenuId) VALUES ('ADMIN', '#BLNOPBAL'), ('ADMIN', '#BLNBROPBAL');
 INSERT INTO LnToolMast (LnToolMastId, LnToolName, LnUsedClassCode) VALUES ('#LNTOOL1', 'SEEDS', 'AGRI'), ('#LNTOOL2', 'FERTILISER', 'AGRI');
 
--- Loan status reports (issue 18)
+-- Loan status reports
 -- The query form for loans and for borrowings (#BORROWING), each with its balance register.
 INSERT INTO MenuMast (MenuId, ParentMenuId, MenuName, FormID, Loader, EntityID, EntityID1, ReportId, SortNo) VALUES
   ('#BLNSTATUSQUERY', '#BLOAN', 'Loan Status Reports', 'LoanUI.Query.LnStatusQuery', 'loadMe', '', '', NULL, 91),
@@ -353,7 +353,7 @@ INSERT INTO MenuMast (MenuId, ParentMenuId, MenuName, FormID, Loader, EntityID, 
   ('#BLNBRSTQBALREG', '#BLNBRSTATUSQUERY', 'Balance Register', NULL, NULL, '', '', '#BLNAC4RID', 1);
 INSERT INTO UserRights (UserId, MenuId) VALUES ('ADMIN', '#BLNSTATUSQUERY'), ('ADMIN', '#BLNBRSTATUSQUERY'), ('ADMIN', '#BLNSTQBALREG'), ('ADMIN', '#BLNBRSTQBALREG');
 
--- Loan account extras (issue 19): documents are kept for accounts (#CM800); the renewals of cash
+-- Loan account extras: documents are kept for accounts (#CM800); the renewals of cash
 -- credit limits (listed through LnCommonList "#LNRENEWAL"; LoanMastDetail opens the entry on its
 -- account) and the document entry of the loan accounts' documents tab.
 UPDATE ConfigMast SET NValue = 1 WHERE ConfigMastId = '#CM800';
@@ -362,7 +362,7 @@ INSERT INTO MenuMast (MenuId, ParentMenuId, MenuName, FormID, Loader, EntityID, 
   ('#BIDM', '#BLNLOANMAST', 'Documents', 'DocStorageUI.DocStorageDetail', NULL, '', 3);
 INSERT INTO UserRights (UserId, MenuId) VALUES ('ADMIN', '#BLNLNRENEWAL'), ('ADMIN', '#BIDM');
 
--- NPA and analytical reports (issue 17)
+-- NPA and analytical reports
 -- The query form of the analytical reports and its NPA variant (#RBIMIS) with their reports.
 INSERT INTO MenuMast (MenuId, ParentMenuId, MenuName, FormID, Loader, EntityID, EntityID1, ReportId, SortNo) VALUES
   ('#BLNANLYQUERY', '#BLOAN', 'Loan Analytical Reports', 'LoanUI.Query.LnAdminQuery', 'loadMe', '', '', NULL, 91),

@@ -261,7 +261,7 @@ CREATE TABLE PrdSlabTrDet (
   ToVal DECIMAL(15,2) NOT NULL DEFAULT 0
 );
 
--- Pay organisation and pay demand settings (issue 13), and the tables the module's lists read (LnCommonList)
+-- Pay organisation and pay demand settings, and the tables the module's lists read (LnCommonList)
 -- Pay organisations: the organisation is a customer (PartyMastId); OrgClassCode H head office,
 -- B branch, D department (HPayOrgMastID its head office); VcNo numbered per NoLocId (NoMast
 -- '#PAYORGMAST'); T 0 active, 1 disabled; R 1 while the entry waits for approval.
@@ -364,7 +364,7 @@ CREATE TABLE PaySalDmdDet (
 -- The lists of LnCommonList: only the columns the lists and their conditions name. AcParentId is
 -- the head, AcMastId the loan account (a sub-account), except in BillOp (AcMastId head, AcSubId
 -- account); EDT the entry date.
--- Stock verifications (issue 14 uses it further).
+-- Stock verifications.
 CREATE TABLE LnVerifyMast (
   LnVerifyMastId VARCHAR(40) PRIMARY KEY,
   LocId VARCHAR(20),
@@ -386,8 +386,7 @@ CREATE TABLE SecurityOut (
   OutModeId VARCHAR(40),
   SecurityType VARCHAR(40)
 );
--- Product groups and products of product loans (PLItAll: the products with their group's name;
--- issue 9 uses them further).
+-- Product groups and products of product loans (PLItAll: the products with their group's name).
 CREATE TABLE PLItemGrp (
   ItMastId VARCHAR(40) PRIMARY KEY,
   ItParentId VARCHAR(40),
@@ -409,7 +408,7 @@ CREATE VIEW PLItAll AS
   SELECT i.ItMastId, i.ItParentId, i.T, i.ItName, i.CitCode, g.ItName AS PlItemGrpName, i.LocId, i.EDT
   FROM PLItMast i LEFT JOIN PLItemGrp g ON g.ItMastId = i.ItParentId;
 -- Opening balance vouchers of loan accounts (Mid the menu item: #LNOP loans, #LNBROP borrowings)
--- and their account rows (issue 12 uses them further).
+-- and their account rows.
 CREATE TABLE Billmast (
   BillMastId VARCHAR(40) PRIMARY KEY,
   Pfix VARCHAR(20),
@@ -434,7 +433,7 @@ CREATE TABLE BillOp (
   ODAmt DECIMAL(15,2) NOT NULL DEFAULT 0,
   KEY (BillMastId)
 );
--- Renewed limits and drawing limits of cash-credit accounts (issues 9, 12 and 19 use them further).
+-- Renewed limits and drawing limits of cash-credit accounts.
 CREATE TABLE LimitCCLMast (
   LimitCCLMastId VARCHAR(40) PRIMARY KEY,
   Dt DATE,
@@ -448,7 +447,7 @@ CREATE TABLE DrawCCLMast (
   AcMastId VARCHAR(40),
   LocId VARCHAR(20)
 );
--- Loan usage items, by class (LnUsedClassCode: coded list '#LNUSEDCLASS'; issue 12 uses it further).
+-- Loan usage items, by class (LnUsedClassCode: coded list '#LNUSEDCLASS').
 CREATE TABLE LnUsedMast (
   LnUsedMastId VARCHAR(40) PRIMARY KEY,
   Name VARCHAR(100),
@@ -456,7 +455,7 @@ CREATE TABLE LnUsedMast (
   LocId VARCHAR(20),
   EDT DATE
 );
--- Insurance of loan accounts, renewed on Dt up to MatDt (issue 15 uses it further).
+-- Insurance of loan accounts, renewed on Dt up to MatDt.
 CREATE TABLE LnInsuMast (
   LnInsuMastId VARCHAR(40) PRIMARY KEY,
   AcMastId VARCHAR(40),
@@ -466,7 +465,7 @@ CREATE TABLE LnInsuMast (
   Amount DECIMAL(15,2) NOT NULL DEFAULT 0,
   LocId VARCHAR(20)
 );
--- Repayment schedules (IsReShedule 1 for a re-schedule; issues 8 and 10 use it further).
+-- Repayment schedules (IsReShedule 1 for a re-schedule).
 CREATE TABLE RPayMast (
   RPayMastId VARCHAR(40) PRIMARY KEY,
   AcParentId VARCHAR(40),
@@ -477,7 +476,7 @@ CREATE TABLE RPayMast (
   RPayAmt DECIMAL(15,2) NOT NULL DEFAULT 0,
   FirstDt DATE
 );
--- Additional sanctions of loan accounts (issue 10 uses it further).
+-- Additional sanctions of loan accounts.
 CREATE TABLE LnAddsancM (
   LnAddsancMId VARCHAR(40) PRIMARY KEY,
   AcMastId VARCHAR(40),
@@ -486,7 +485,7 @@ CREATE TABLE LnAddsancM (
   LocId VARCHAR(20)
 );
 
--- Loan account master (issue 8): loan parameters of the heads, loan accounts (AcMast rows with
+-- Loan account master: loan parameters of the heads, loan accounts (AcMast rows with
 -- AcExtra, Loan and AcNote, one each), their securities and details (linked by AcMastId), the
 -- repayment terms the master keeps (RPayMast row with FactAcmastId = the account; a cash credit's
 -- in LimitCCLDet), customers' pictures, and the view of loan accounts.
@@ -604,13 +603,13 @@ CREATE VIEW LoanViewAll AS
     LEFT JOIN PartyMast p ON p.PartyMastId = a.PartyMastId
   WHERE a.Type = 3;
 
--- Miscellaneous loan reports and the address reports (issue 15)
+-- Miscellaneous loan reports and the address reports
 -- The postings of sub-accounts (AcMastId the head, AcSubId the account), which the report forms'
 -- date conditions name (AcSubSum.Dt); a balance is SUM(Cr - Dr).
 CREATE VIEW IF NOT EXISTS AcSubSum AS
   SELECT LedgerId, BillMastId, Dt, LocId, SecId, AcMastId, AcSubId, Dr, Cr FROM Ledger WHERE AcSubId IS NOT NULL;
 
--- Repayment schedule and re-schedule (issue 10): the schedule's terms on RPayMast (Mid the menu
+-- Repayment schedule and re-schedule: the schedule's terms on RPayMast (Mid the menu
 -- item it was entered under, the loan master's own row counting as one of #BLNRPAYMAST; RpayType
 -- 0 principal only, 1 EMI, 2 flat; R 1 while it waits for approval) and the instalments' interest
 -- and EMI on RPayDet.
@@ -626,7 +625,7 @@ ALTER TABLE RPayMast ADD COLUMN IF NOT EXISTS SecId VARCHAR(20), ADD COLUMN IF N
 ALTER TABLE RPayDet ADD COLUMN IF NOT EXISTS IntAmt DECIMAL(15,2) NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS EmiAmt DECIMAL(15,2) NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS IsReShedule INT NOT NULL DEFAULT 0;
 
--- Loan transaction reports (issue 16)
+-- Loan transaction reports
 -- AcSubSum as the transaction reports' conditions name it: the postings with their head also as
 -- AcHeadId and the account's sanction (SancAmt, 0 when it has none). The reports' LedgBalance is
 -- each account's balance up to the report's date, taken in the query (it depends on the date).
@@ -635,8 +634,8 @@ CREATE OR REPLACE VIEW AcSubSum AS
     COALESCE(l.SancAmt, 0) AS SancAmt
   FROM Ledger g LEFT JOIN Loan l ON l.AcMastId = g.AcSubId WHERE g.AcSubId IS NOT NULL;
 
--- Securities and details of a loan account (issue 9): what the dialogs of the loan account master
--- keep beyond the columns issue 8 gave their tables; the bills of goods bought by customers (a
+-- Securities and details of a loan account: what the dialogs of the loan account master
+-- keep beyond the columns their tables were created with; the bills of goods bought by customers (a
 -- product loan may pledge them); the pledged deposits with their holders and collectors.
 ALTER TABLE Nominee ADD COLUMN Relation VARCHAR(40), ADD COLUMN Age INT NOT NULL DEFAULT 0, ADD COLUMN Address VARCHAR(200);
 ALTER TABLE PledgeGold ADD COLUMN Nos INT NOT NULL DEFAULT 0;
@@ -657,7 +656,7 @@ CREATE VIEW PledgeDpAll AS
   FROM PledgeDp d JOIN AcMast l ON l.AcMastId = d.AcMastId LEFT JOIN AcSub s ON s.AcMastId = d.DpAcSubId
     LEFT JOIN AcExtra x ON x.AcMastId = d.DpAcSubId;
 
--- Stock verification (issue 14): a verification of the items pledged under a loan head (totals of
+-- Stock verification: a verification of the items pledged under a loan head (totals of
 -- the verified items, Mid the menu item, R 1 while it waits for approval) and the items found
 -- (IsVerified 1), linked by LnVerifyMastId. The stock on a date is taken in the query
 -- (PledgeGoldBL.getGoldStockList) with each account's balance up to that date as LedgBalance.
@@ -668,7 +667,7 @@ CREATE TABLE LnVerifyDet (
   IsVerified INT NOT NULL DEFAULT 0, PledgeGoldId VARCHAR(40), KEY (LnVerifyMastId)
 );
 
--- Loan opening balance (issue 12): the voucher (Billmast: sub-type of voucher type '#30',
+-- Loan opening balance: the voucher (Billmast: sub-type of voucher type '#30',
 -- section, form type) with its account row (BillOp: rates, sanction, issues, interest and penal
 -- interest due, Dr/Cr type 1 loan, 2 borrowing), its other charges (VoLoanDet, ElementId
 -- '#OTHER-CH', AcMastId a '#LNRCVR' head, legal action) and loan usage (VoLnUsedDet); the tools of
@@ -691,9 +690,9 @@ CREATE TABLE VoLnUsedDet (
 );
 CREATE TABLE LnToolMast (LnToolMastId VARCHAR(40) PRIMARY KEY, LnToolName VARCHAR(100), LnUsedClassCode VARCHAR(40));
 
--- Loan status reports (issue 18)
+-- Loan status reports
 
--- Loan account extras (issue 19): the documents kept for accounts (ImgDocMast: the document's type
+-- Loan account extras: the documents kept for accounts (ImgDocMast: the document's type
 -- name and reference, the extension and time stamp of its file <ImgDocMastId>__TS__<TimeStamp>.<Ext>
 -- in the local store, the head and account it belongs to, FactTbl 'A' accounts); a renewal of a cash
 -- credit limit (LimitCCLMast, AcParentId the head) gives the account the limit row (LimitCCLDet) of
@@ -706,6 +705,6 @@ CREATE TABLE ImgDocMast (
 ALTER TABLE LimitCCLMast ADD COLUMN AcParentId VARCHAR(40);
 ALTER TABLE LimitCCLDet ADD COLUMN LimitCCLMastId VARCHAR(40);
 
--- NPA and analytical reports (issue 17)
+-- NPA and analytical reports
 -- A caste or category (Allmast) whose customers belong to a weaker section (priority lending lists).
 ALTER TABLE Allmast ADD COLUMN IF NOT EXISTS IsWeaker INT NOT NULL DEFAULT 0;

@@ -1,4 +1,4 @@
-// Issue 16: the loan transaction reports (LnAcQuery) and the Loan Received List (LnCommonReport) as
+// The loan transaction reports (LnAcQuery) and the Loan Received List (LnCommonReport) as
 // the menu opens them, one test a report group, then the condition rules. The accounts (T16-*, numbers
 // AQ/n) are saved here with their issues, receipts and vouchers.
 using System;

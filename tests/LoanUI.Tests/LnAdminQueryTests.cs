@@ -1,4 +1,4 @@
-// Issue 17: the NPA and analytical reports (LnAdminQuery) as the menu opens them, one test a report
+// The NPA and analytical reports (LnAdminQuery) as the menu opens them, one test a report
 // group, then the NPA classification rules. The loan accounts (T17-*) are saved here with
 // their postings and schedules; the reports run as on 30/09/2026.
 using System;

@@ -1,4 +1,4 @@
-// Issue 15: the miscellaneous loan reports (LnQuery) as the menu opens them, one test a report group,
+// The miscellaneous loan reports (LnQuery) as the menu opens them, one test a report group,
 // then the condition rules. The accounts (T15-*) are saved here with their postings.
 using System;
 using System.Data;

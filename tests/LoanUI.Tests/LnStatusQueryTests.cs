@@ -1,4 +1,4 @@
-// Issue 18: the loan status reports (LnStatusQuery) as the menu opens them: the balance register of
+// The loan status reports (LnStatusQuery) as the menu opens them: the balance register of
 // loans by account type, of borrowings, and of loans by security type (each type, then the deposit
 // pledge and collector filters). The accounts (T18-*) are saved here with their securities and postings.
 using System;

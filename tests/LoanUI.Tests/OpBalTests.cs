@@ -10,7 +10,7 @@ using Xunit;
 
 namespace LoanUI.Tests
 {
-    /// <summary>Issue 12: the loan opening balance (LnOpBalDetail) as the menu opens it: its jobs, then its interest rules.</summary>
+    /// <summary>The loan opening balance (LnOpBalDetail) as the menu opens it: its jobs, then its interest rules.</summary>
     public class OpBalTests
     {
         static T C<T>(Form f, string name) { return Start.Get<T>(f, name); }

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace LoanUI.Tests
 {
-    /// <summary>Issue 13: pay organisations, pay demand settings, and the lists of LnCommonList.</summary>
+    /// <summary>Pay organisations, pay demand settings, and the lists of LnCommonList.</summary>
     public class PayDemandTests
     {
         static readonly bool seeded = Db.run(

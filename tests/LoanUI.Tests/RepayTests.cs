@@ -10,7 +10,7 @@ using Xunit;
 
 namespace LoanUI.Tests
 {
-    /// <summary>Issue 10: the repayment schedule and re-schedule (RPayDetail) as the program opens it, then its rules.</summary>
+    /// <summary>The repayment schedule and re-schedule (RPayDetail) as the program opens it, then its rules.</summary>
     public class RepayTests
     {
         static T C<T>(Form f, string name) { return Start.Get<T>(f, name); }

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace LoanUI.Tests
 {
-    /// <summary>Issue 14: stock verification (LnVerifyMastDetail) from the menu, and the rules of its Go and save.</summary>
+    /// <summary>Stock verification (LnVerifyMastDetail) from the menu, and the rules of its Go and save.</summary>
     public class VerifyTests
     {
         // A gold loan head of its own: at L01 T14-J1 (chain, ring) and T14-J2 (bangle, repaid after
