@@ -179,7 +179,7 @@ namespace LoanUI
 							// ...".
 							for(int j=0;j< errorData.Tables[0].Rows.Count;j++)
 							{
-								if(int.Parse(errorData.Tables[0].Rows[j]["Responsetype"].ToString()) == 1)
+								if(int.Parse(errorData.Tables[0].Rows[j]["Responsetype"].ToString()) == (int)ErrorResponseEnum.ERROR)
 								{
 									txtErrorDatas.Text = txtErrorDatas.Text.ToString() + j + ". "+errorData.Tables[0].Rows[j]["ErrorMsg"].ToString()+ "\r\n";
 								}								
@@ -189,7 +189,7 @@ namespace LoanUI
                             // and the save stays failed with only the listed messages.
                             for (int i = 0; i < errorData.Tables[0].Rows.Count; i++)
                             {
-                                if (int.Parse(errorData.Tables[0].Rows[i]["Responsetype"].ToString()) != 2)
+                                if (int.Parse(errorData.Tables[0].Rows[i]["Responsetype"].ToString()) != (int)ErrorResponseEnum.WARNING)
                                 {
                                     errorFound = false;
                                     break;

@@ -157,7 +157,7 @@ namespace LoanUI
                             DataTable errorTable = errorData.Tables[0];
                             for (int index = 0; index < errorTable.Rows.Count; index++)
                             {
-                                if (int.Parse(errorTable.Rows[index]["Responsetype"].ToString()) == 1)
+                                if (int.Parse(errorTable.Rows[index]["Responsetype"].ToString()) == (int)ErrorResponseEnum.ERROR)
                                 {
                                     // The numbering starts at the row index, so the first message
                                     // is shown as "0.", and entries are appended to any text
@@ -168,7 +168,7 @@ namespace LoanUI
                             }
                             for (int index = 0; index < errorTable.Rows.Count; index++)
                             {
-                                if (int.Parse(errorTable.Rows[index]["Responsetype"].ToString()) != 2)
+                                if (int.Parse(errorTable.Rows[index]["Responsetype"].ToString()) != (int)ErrorResponseEnum.WARNING)
                                 {
                                     onlyWarnings = false;
                                     break;

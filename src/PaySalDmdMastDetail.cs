@@ -475,7 +475,7 @@ namespace LoanUI
                             {
                                 // Only Responsetype 1 messages go into the error box. Each is
                                 // numbered by its position in the response table, starting at 0.
-                                if (int.Parse(errorData.Tables[0].Rows[i]["Responsetype"].ToString()) == 1)
+                                if (int.Parse(errorData.Tables[0].Rows[i]["Responsetype"].ToString()) == (int)ErrorResponseEnum.ERROR)
                                 {
                                     txtErrorDatas.Text = txtErrorDatas.Text.ToString() + i + ". " + errorData.Tables[0].Rows[i]["ErrorMsg"].ToString() + "\r\n";
                                 }//if
@@ -483,7 +483,7 @@ namespace LoanUI
                             //determine fatal error
                             for (int x = 0; x < errorData.Tables[0].Rows.Count; x++)
                             {
-                                if (int.Parse(errorData.Tables[0].Rows[x]["Responsetype"].ToString()) != 2)
+                                if (int.Parse(errorData.Tables[0].Rows[x]["Responsetype"].ToString()) != (int)ErrorResponseEnum.WARNING)
                                 {
                                     fatalError = false;
                                     break;

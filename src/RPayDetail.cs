@@ -640,7 +640,7 @@ namespace LoanUI
                             // Only Responsetype 1 messages are listed. They are numbered from 0.
                             for (int i = 0; i < errData.Tables[0].Rows.Count; i++)
                             {
-                                if (int.Parse(errData.Tables[0].Rows[i]["Responsetype"].ToString()) == 1)
+                                if (int.Parse(errData.Tables[0].Rows[i]["Responsetype"].ToString()) == (int)ErrorResponseEnum.ERROR)
                                 {
                                     txtErrorDatas.Text = txtErrorDatas.Text.ToString() + i.ToString() + ". " + errData.Tables[0].Rows[i]["ErrorMsg"].ToString() + "\r\n";
                                 }
@@ -649,7 +649,7 @@ namespace LoanUI
                             // Responsetype 2. A single row of any other type blocks it.
                             for (int i = 0; i < errData.Tables[0].Rows.Count; i++)
                             {
-                                if (int.Parse(errData.Tables[0].Rows[i]["Responsetype"].ToString()) == 2)
+                                if (int.Parse(errData.Tables[0].Rows[i]["Responsetype"].ToString()) == (int)ErrorResponseEnum.WARNING)
                                 {
                                 }
                                 else
