@@ -485,13 +485,14 @@ namespace LoanUI
                                 }
                                 if (rs == DialogResult.Ignore)
                                 {
-                                    // Ignore posts the entry as it stands for approval and opens a
-                                    // blank entry. The return skips the refresh and blank-table
-                                    // steps below.
+                                    // Ignore posts the entry as it stands for approval, rebinds the
+                                    // grid and opens a blank entry. The return skips the refresh
+                                    // and blank-table steps below.
                                     dataColMakeReadonly(true);
                                     LnVerifyMast lnVerifyMast1 = new LnVerifyMast();
                                     lnVerifyMast1.postAnyWay(lnVerifyMastDS, entry);
                                     WinUIHelper.msgbox("Record has transferred for Approval");
+                                    setUltraGrid();
                                     add(); //For next Entry By Default
                                     return;
                                 }
