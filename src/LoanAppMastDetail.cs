@@ -52,13 +52,10 @@ namespace LoanUI
             placeListDataSet.Tables.Add(tblPlaceList);
         }
 
-        /// <summary>
-        /// This constructor skips InitializeComponent and the place-list setup. Forms built through
-        /// it have no controls and no PlaceList table.
-        /// </summary>
         public LoanAppMastDetail(string paramDisplayID)
-            : base(paramDisplayID)
+            : this()
         {
+            displayID = paramDisplayID;
         }
 
 

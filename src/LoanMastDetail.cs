@@ -274,10 +274,6 @@ namespace LoanUI
 
         #region Constructor        
 
-        /// <summary>
-        /// The place list table is built here only; the overload that takes a display id does not
-        /// call InitializeComponent and does not build this table.
-        /// </summary>
         public LoanMastDetail()
 		{
 			//
@@ -288,14 +284,10 @@ namespace LoanUI
             tblPlaceList.Columns.Add("PlaceName", typeof(string));
             placeListDataSet.Tables.Add(tblPlaceList);
         }
-        /// <summary>
-        /// This overload relies on the base form for setup and leaves the designer controls and the
-        /// place list uncreated.
-        /// </summary>
         public LoanMastDetail(string paramDisplayID)
-            : base(paramDisplayID)
+            : this()
         {
-            
+            displayID = paramDisplayID;
         }
         #endregion
         #region Fields

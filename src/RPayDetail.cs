@@ -123,9 +123,9 @@ namespace LoanUI
         }// end (constructor)
 
         public RPayDetail(String paramDisplayID)
-            : base(paramDisplayID)
+            : this()
         {
-
+            displayID = paramDisplayID;
         }
 
         #endregion constructor

@@ -81,6 +81,10 @@ namespace LoanUI.Tests
                 Assert.Equal("RAMESH KUMAR", C<UCTextEditor>(f, "txtName").Text);
                 Assert.Equal("SH/1", C<UCTextEditor>(f, "txtMemberNo").Text);
                 Assert.StartsWith("LOAN APPLICATIN PRINT MASTER.", f.Text);
+                var byId = new LoanAppMastDetail(id) { MdiParent = mdi, mid = f.mid, entityID = f.entityID };
+                byId.showPermitted();
+                Assert.Equal("RAMESH KUMAR", C<UCTextEditor>(byId, "txtName").Text);
+                byId.Close();
 
                 Start.Tool(f, "MODIFY");
                 C<UCCurrencyEditor>(f, "currencySancAmt").Value = 80000;

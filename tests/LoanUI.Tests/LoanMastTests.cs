@@ -107,6 +107,10 @@ namespace LoanUI.Tests
                 Assert.Equal(50000m, C<UCCurrencyEditor>(f, "currencySancAmt").Value);
                 Assert.Equal(new DateTime(2028, 5, 1), C<UCDateTimeEditor>(f, "dtFirstDt").Value);
                 Assert.Equal(5, C<UCComboBox>(f, "cmbSecurityType").Value);
+                var byId = new LoanMastDetail(id) { MdiParent = mdi, mid = f.mid, entityID = f.entityID };
+                byId.showPermitted();
+                Assert.Equal("501", C<UCTextEditor>(byId, "txtAccount").Text);
+                byId.Close();
 
                 Start.Tool(f, "MODIFY");
                 C<UCCurrencyEditor>(f, "currencySancAmt").Value = 90000;

@@ -83,6 +83,10 @@ namespace LoanUI.Tests
                 Assert.Equal(new object[] { id, EntryEnum.View, 12 }, new object[] { f.displayID, f.entry, Det(f).Length });
                 Assert.Equal(new[] { 100000m, 7180.55m }, Totals(f));
                 Assert.Equal(new object[] { 100000m, 0m }, new[] { Val(f, "currencyTotReapyAmount"), Val(f, "currencyRepayDiff") });
+
+                var byId = new RPayDetail(id) { MdiParent = mdi, mid = f.mid, entityID = f.entityID };
+                byId.showPermitted();
+                Assert.Equal(new object[] { EntryEnum.View, 12 }, new object[] { byId.entry, Det(byId).Length });
             }
         }
 
